@@ -1,0 +1,23 @@
+namespace AudioDjStudio;
+
+/// <summary>
+/// FFT window shapes for the enhanced spectrum. Members take implicit values from 0 in declaration
+/// order, so inserting one shifts every later value.
+/// </summary>
+public enum enumSpectrumEnhWindowTypes
+{
+    SPECTR_ENH_FFT_WINDOW_RECTANGULAR,
+    SPECTR_ENH_FFT_WINDOW_HAMMING,
+    SPECTR_ENH_FFT_WINDOW_HANN,
+    SPECTR_ENH_FFT_WINDOW_COSINE,
+    SPECTR_ENH_FFT_WINDOW_LANCZOS,
+    SPECTR_ENH_FFT_WINDOW_BARTLETT,
+    SPECTR_ENH_FFT_WINDOW_TRIANGULAR,
+    SPECTR_ENH_FFT_WINDOW_GAUSS,
+    SPECTR_ENH_FFT_WINDOW_BARTLETT_HANN,
+    SPECTR_ENH_FFT_WINDOW_BLACKMAN,
+    SPECTR_ENH_FFT_WINDOW_NUTTALL,
+    SPECTR_ENH_FFT_WINDOW_BLACKMAN_HARRIS,
+    SPECTR_ENH_FFT_WINDOW_BLACKMAN_NUTTALL,
+    SPECTR_ENH_FFT_WINDOW_FLAT_TOP
+}

@@ -1,0 +1,22 @@
+namespace AudioDjStudio;
+
+/// <summary>
+/// Selects a tracks board area by implicit index from 0 to 12. Reordering changes every index that
+/// follows.
+/// </summary>
+public enum enumTracksBoardRectangles
+{
+    TRACKSBOARD_RECT_TOTAL,
+    TRACKSBOARD_RECT_ALL_TRACKS,
+    TRACKSBOARD_RECT_SINGLE_TRACK,
+    TRACKSBOARD_RECT_SB_TOP,
+    TRACKSBOARD_RECT_SB_BOTTOM,
+    TRACKSBOARD_RECT_SB_RIGHT,
+    TRACKSBOARD_RECT_RULER_LEFT,
+    TRACKSBOARD_RECT_RULER_RIGHT,
+    TRACKSBOARD_RECT_RULER_TOP,
+    TRACKSBOARD_RECT_RULER_BOTTOM,
+    TRACKSBOARD_RECT_PLAYHEAD_LINE,
+    TRACKSBOARD_RECT_SINGLE_ITEM,
+    TRACKSBOARD_RECT_SINGLE_VOLUME_POINT
+}
