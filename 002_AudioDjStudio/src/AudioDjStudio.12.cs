@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Security.Permissions;
-using AudioDjStudioDll;
 
 namespace AudioDjStudio
 {

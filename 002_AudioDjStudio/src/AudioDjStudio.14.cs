@@ -127,7 +127,8 @@ namespace AudioDjStudio
     /// <summary>
     /// Each member takes its value from enumEncodingFormats, so casting between the two types keeps
     /// the meaning. Only a subset of the formats is listed. Casting a base format that is not
-    /// listed, such as AIFF (8), gives a value with no name here.
+    /// listed, such as AIFF (8), gives a value with no name here. The names without DJ_ are other
+    /// names for the same values.
     /// </summary>
     public enum enumEncodingFormatsTracksBoard
 
@@ -140,7 +141,15 @@ namespace AudioDjStudio
         ENCODING_FORMAT_DJ_W64 = enumEncodingFormats.ENCODING_FORMAT_W64,
         ENCODING_FORMAT_DJ_FLAC = enumEncodingFormats.ENCODING_FORMAT_FLAC,
         ENCODING_FORMAT_DJ_OPUS = enumEncodingFormats.ENCODING_FORMAT_OPUS,
-        ENCODING_FORMAT_DJ_AAC_PLUS = enumEncodingFormats.ENCODING_FORMAT_AAC_PLUS
+        ENCODING_FORMAT_DJ_AAC_PLUS = enumEncodingFormats.ENCODING_FORMAT_AAC_PLUS,
+        ENCODING_FORMAT_MP3 = ENCODING_FORMAT_DJ_MP3,
+        ENCODING_FORMAT_WMA = ENCODING_FORMAT_DJ_WMA,
+        ENCODING_FORMAT_OGG = ENCODING_FORMAT_DJ_OGG,
+        ENCODING_FORMAT_AAC = ENCODING_FORMAT_DJ_AAC,
+        ENCODING_FORMAT_W64 = ENCODING_FORMAT_DJ_W64,
+        ENCODING_FORMAT_FLAC = ENCODING_FORMAT_DJ_FLAC,
+        ENCODING_FORMAT_OPUS = ENCODING_FORMAT_DJ_OPUS,
+        ENCODING_FORMAT_AACPLUS = ENCODING_FORMAT_DJ_AAC_PLUS
     }
 
     ;
@@ -179,11 +188,13 @@ namespace AudioDjStudio
         WARN_SWITCHED_TO_OUTPUT_FILE = 3,
         WARN_SESSION_NOT_FULLY_LOADED = 4,
         /// <summary>
-        /// ERR_NOERROR and NOERROR share the value 0. Enum.ToString and Enum.GetName on 0 may
-        /// return either name, so compare by value and not by name.
+        /// ERR_NOERROR, NOERROR, SUCCESS and TAG_OP_SUCCESS share the value 0. Enum.ToString and
+        /// Enum.GetName on 0 may return any of these names, so compare by value and not by name.
         /// </summary>
         ERR_NOERROR = 0,
         NOERROR = 0,
+        SUCCESS = ERR_NOERROR,
+        TAG_OP_SUCCESS = ERR_NOERROR,
         ERR_INVALID_PLAYER = -1,
         ERR_NOT_ENOUGH_MEMORY = -2,
         ERR_VALUE_OUT_OF_RANGE = -3,
@@ -469,6 +480,7 @@ namespace AudioDjStudio
     /// </summary>
     enum enumFeedbacks
     {
+        FBK_NONE = -1,
         FBK_VUMETER = 0,
         FBK_SPECTRUM,
         FBK_OSCILLOSCOPE,

@@ -1895,7 +1895,7 @@ namespace AudioDjStudio {
                         ev.nMidiParam1 = (short)nMidiData1Data2;
                         ev.nMidiParam2 = 0;
 
-                        if (ev.nMidiEvent == enumMidiEvents.MIDI_EVENTS_NOTE_ON || enumMidiEvents.MIDI_EVENTS_DRUM_CUTOFF ==
+                        if (ev.nMidiEvent == enumMidiEvents.MIDI_EVENTS_NOTE || enumMidiEvents.MIDI_EVENTS_DRUM_CUTOFF ==
                             ev.nMidiEvent ||
                             enumMidiEvents.MIDI_EVENTS_DRUM_RESONANCE == ev.nMidiEvent ||
                             enumMidiEvents.MIDI_EVENTS_DRUM_COARSE_TUNE == ev.nMidiEvent ||

@@ -13,7 +13,7 @@ namespace AudioDjStudio
 	/// supplies its design-time behaviour.
 	/// </summary>
 	[ToolboxItem(true), ToolboxBitmap(typeof(AudioDjStudio)), Designer(typeof(DesignTime)) ]
-	public class AudioDjStudio : System.Windows.Forms.UserControl
+	public partial class AudioDjStudio : System.Windows.Forms.UserControl
 	{
 		#region IMPORTS
 

@@ -487,7 +487,7 @@ namespace AudioDjStudio
             // In a 64-bit process IntPtr.ToInt32 throws OverflowException when the handle value
             // does not fit in 32 bits, so only handles that fit reach the engine. The engine
             // result is cast to the error enum and kept in m_errorLast.
-            m_djStudio.m_errorLast = (AudioDjStudio.enumErrorCodes)m_djStudio.DJ.DrawWaveformOnHDC((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), hDC.ToInt32(), nPosLeft, nPosTop, nWidth, nHeight, (short)nWaveformStereoMode, bUseHalfColorsForPeaks, bShowGraphicItems, nStartPos, nEndPos);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.DrawWaveformOnHDC((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), hDC.ToInt32(), nPosLeft, nPosTop, nWidth, nHeight, (short)nWaveformStereoMode, bUseHalfColorsForPeaks, bShowGraphicItems, nStartPos, nEndPos);
             return m_djStudio.m_errorLast;
         }
 
@@ -508,7 +508,7 @@ namespace AudioDjStudio
             // The id, mode and width are narrowed to short, and values outside short range wrap
             // silently. BitmapViewVerticalLineRemove takes a short id, so a line can only be
             // removed by an id within that range.
-            m_djStudio.m_errorLast = (AudioDjStudio.enumErrorCodes)m_djStudio.DJ.WaveformAnalyzerVerticalLineAdd((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), (short)nUniqueId, nPosition, nColor, (short)nMode, (short)nWidth);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.WaveformAnalyzerVerticalLineAdd((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), (short)nUniqueId, nPosition, nColor, (short)nMode, (short)nWidth);
             return m_djStudio.m_errorLast;
         }
 
@@ -520,7 +520,7 @@ namespace AudioDjStudio
         public enumErrorCodes BitmapViewVerticalLineRemove(short nPlayerIndex, short nUniqueId)
         {
             // nUniqueId must equal the id given to BitmapViewVerticalLineAdd for the same player.
-            m_djStudio.m_errorLast = (AudioDjStudio.enumErrorCodes)m_djStudio.DJ.WaveformAnalyzerVerticalLineRemove((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nUniqueId);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.WaveformAnalyzerVerticalLineRemove((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nUniqueId);
             return m_djStudio.m_errorLast;
         }
 
@@ -568,7 +568,7 @@ namespace AudioDjStudio
         {
             // pBuffer is expected in the layout described above, and nBufferLength goes to the
             // engine as given.
-            m_djStudio.m_errorLast = (AudioDjStudio.enumErrorCodes)m_djStudio.DJ.SoundWaveformPeaksLoadFromMemory((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.SoundWaveformPeaksLoadFromMemory((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength);
             return m_djStudio.m_errorLast;
         }
 
@@ -583,7 +583,7 @@ namespace AudioDjStudio
         {
             // The engine writes the required length into nBufferLength. Call this first and size
             // both arrays for PeaksBufferGet from the value it returns.
-            m_djStudio.m_errorLast = (AudioDjStudio.enumErrorCodes)m_djStudio.DJ.GetSoundWaveformPeakLevelsForRangeSize((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nStartPos, nEndPos, ref nBufferLength);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.GetSoundWaveformPeakLevelsForRangeSize((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nStartPos, nEndPos, ref nBufferLength);
             return m_djStudio.m_errorLast;
         }
 
@@ -602,7 +602,7 @@ namespace AudioDjStudio
         {
             // pBufferMin and pBufferMax are allocated by the caller and each should hold at least
             // nBufferLength elements. The engine may fill fewer peaks than that.
-            m_djStudio.m_errorLast = (AudioDjStudio.enumErrorCodes)m_djStudio.DJ.GetSoundWaveformPeakLevelsForRange((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nChannel, nStartPos, nEndPos, bValueInPerc, pBufferMin, pBufferMax, nBufferLength);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.GetSoundWaveformPeakLevelsForRange((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nChannel, nStartPos, nEndPos, bValueInPerc, pBufferMin, pBufferMax, nBufferLength);
             return m_djStudio.m_errorLast;
         }
     }

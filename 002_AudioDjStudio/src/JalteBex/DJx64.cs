@@ -2,14 +2,12 @@ using System;
 using System.Text;
 using AudioDjStudio;
 using System.Windows.Forms;
-using AudioDjStudio.Properties;
 using System.Runtime.InteropServices;
 using System.EnterpriseServices.Internal;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
-using UI_Library;
 
 
 namespace JalteBex
