@@ -20,16 +20,16 @@ namespace JalteBex
 		public static extern short DotNetGetMaxPlayers();
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int APEGetTextField(short nField, IntPtr pDesc, ref int nBufferLength);
+		public static extern int APEGetTextField(short nField, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int APEGetTextField(short nField, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int APEGetTextField(short nField, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int APEGetUserField(string strFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int APEGetUserField(string strFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int APEGetUserField(string strFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int APEGetUserField(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short AddFader(short nFaderIndex, short nFirstPlayerID);
@@ -458,10 +458,10 @@ namespace JalteBex
 		public static extern int CuePointsGetCount(short nPlayerIndex);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int CuePointsGetNameByPos(short nParam, int nIndex, [In, Out] char[] szBuffer, uint nBufferLength);
+		public static extern int CuePointsGetNameByPos(short nPlayer, int nIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int CuePointsGetPos(short nParam, string strCuePointName);
+		public static extern int CuePointsGetPos(short nPlayer, string strCuePointName);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short CuePointsIsEnabled(short nPlayerIndex, string strCuePointName);
@@ -491,55 +491,55 @@ namespace JalteBex
 		public static extern short DcOffsetRemovalIsEnabledOnPlayer(short nPlayerIndex, ref bool bEnabled);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DelayedPlaybackAddToList(short nPlayerIndex, int nDelay);
+		public static extern int DelayedPlaybackAddToList(short nValue1, int nValue2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DelayedPlaybackAddToListByDate(short nPlayerIndex, int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond);
+		public static extern int DelayedPlaybackAddToListByDate(short nValue1, int nValue2, int nValue3, int nValue4, int nValue5, int nValue6, int nValue7);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackAllowOverlapping(bool bAllowOverlapping);
+		public static extern short DelayedPlaybackAllowOverlapping(bool bValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DelayedPlaybackFileAddToList(short nPlayerIndex, string strPathname, int nDelay, bool bEnableMixingFeatures);
+		public static extern int DelayedPlaybackFileAddToList(short nValue1, string strValue, int nValue2, bool bValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DelayedPlaybackFileAddToListByDate(short nPlayerIndex, string strPathname, int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond, bool bEnableMixingFeatures);
+		public static extern int DelayedPlaybackFileAddToListByDate(short nValue1, string strValue, int nValue2, int nValue3, int nValue4, int nValue5, int nValue6, int nValue7, bool bValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int DelayedPlaybackFileGetCount();
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DelayedPlaybackFileGetDuration(int nFileUniqueID);
+		public static extern int DelayedPlaybackFileGetDuration(int nValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short DelayedPlaybackFileRemoveAllFromList();
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackFileRemoveFromList(int nFileUniqueID);
+		public static extern short DelayedPlaybackFileRemoveFromList(int nValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackGetFadeTime(int nFileUniqueID, ref int nFadeInLength, ref int nFadeOutLength);
+		public static extern short DelayedPlaybackGetFadeTime(int nValue1, ref int nValue2, ref int nValue3);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackGetLoopCount(int nFileUniqueID, ref int nLoopCount);
+		public static extern short DelayedPlaybackGetLoopCount(int nValue1, ref int nValue2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackGetRange(int nFileUniqueID, ref int nStartPos, ref int nEndPos);
+		public static extern short DelayedPlaybackGetRange(int nValue1, ref int nValue2, ref int nValue3);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackPlayNow(int nFileUniqueID, bool bRemoveFromList);
+		public static extern short DelayedPlaybackPlayNow(int nValue, bool bValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackResetDelay(int nFileUniqueID, int nDelay);
+		public static extern short DelayedPlaybackResetDelay(int nValue1, int nValue2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackSetFadeTime(int nFileUniqueID, int nFadeInLength, int nFadeOutLength);
+		public static extern short DelayedPlaybackSetFadeTime(int nValue1, int nValue2, int nValue3);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackSetLoopCount(int nFileUniqueID, int nLoopCount);
+		public static extern short DelayedPlaybackSetLoopCount(int nValue1, int nValue2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DelayedPlaybackSetRange(int nFileUniqueID, int nStartPos, int nEndPos);
+		public static extern short DelayedPlaybackSetRange(int nValue1, int nValue2, int nValue3);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short DotNetExit();
@@ -551,31 +551,31 @@ namespace JalteBex
 		public static extern short DownloaderExit();
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderInit(int nTimeoutConnectionInMs, int nTimeoutDataInMs);
+		public static extern short DownloaderInit(int nValue1, int nValue2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSessionGetDataSize(int hWnd, string strURL, string strUsername, string strPassword, ref int nDataSize, ref int nSdkError, byte[] pBuffer, ref int nBufferLength);
+		public static extern short DownloaderSessionGetDataSize(int nValue1, string strValue1, string strValue2, string strValue3, ref int nValue2, ref int nValue3, byte[] pBuffer, ref int nValue4);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DownloaderSessionPathnameGet(int nDllSessionUniqueId, [In, Out] char[] szBuffer, ref int nBufferLengthInBytes);
+		public static extern int DownloaderSessionPathnameGet(int nUniqueId, [In, Out] char[] szBuffer, ref int iReallyWriteableLen);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSessionStartToFile(int hWnd, string strURL, string strUsername, string strPassword, int nValue, string strDestinationPath, bool bDisableCache, ref int nSessionUniqueId, ref short nFileExceptionCause);
+		public static extern short DownloaderSessionStartToFile(int nValue1, string strValue1, string strValue2, string strValue3, int nValue2, string strValue4, bool bValue, ref int nValue3, ref short nValue4);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSessionStartToMemory(int hWnd, string strURL, string strUsername, string strPassword, int nValue, [In, Out] char[] pBuffer, int nBufferLength, bool bDisableCache, ref int nSessionUniqueId, ref short nFileExceptionCause);
+		public static extern short DownloaderSessionStartToMemory(int nValue1, string strValue1, string strValue2, string strValue3, int nValue2, [In, Out] char[] pBuffer, int nBufferLength, bool bValue, ref int nValue3, ref short nValue4);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSessionStartToPlayer(short nPlayerIndex, string strURL, string strUsername, string strPassword, short nMediaType, string strDecryptionKey, bool bDisableCache, ref int nSessionUniqueId, ref short nFileExceptionCause);
+		public static extern short DownloaderSessionStartToPlayer(short nValue1, string strValue1, string strValue2, string strValue3, short nValue2, string strValue4, bool bValue, ref int nValue3, ref short nValue4);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSessionStop(int nDllSessionUniqueId);
+		public static extern short DownloaderSessionStop(int nUniqueId);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSetMode(bool bEnableParallelDownload);
+		public static extern short DownloaderSetMode(bool bValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short DownloaderSetTimeouts(int nTimeoutConnectionInMs, int nTimeoutDataInMs);
+		public static extern short DownloaderSetTimeouts(int nValue1, int nValue2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short DrawWaveformOnHDC(short nPlayerIndex, int hDC, int nPosLeft, int nPosTop, int nWidth, int nHeight, short nWaveformStereoMode, bool bUseHalfColorsForPeaks, bool bShowGraphicItems, int nStartPos, int nEndPos);
@@ -653,10 +653,10 @@ namespace JalteBex
 		public static extern short ExportSoundToWav(short nPlayerIndex, string strPathname, int nStartPosInMs, int nFinalPosInMs);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int FLACGetUserField(string strFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int FLACGetUserField(string strFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int FLACGetUserField(string strFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int FLACGetUserField(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short FLACPictureFrameBitmapGet(short nIndex, ref int nValue, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
@@ -1073,10 +1073,10 @@ namespace JalteBex
 		public static extern int GetSoundLyrics(short nPlayerIndex, [In, Out] char[] szLyrics, uint u);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int GetSoundOriginalDuration(short nWParam);
+		public static extern int GetSoundOriginalDuration(short nPlayer);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int GetSoundSilencePos(short nWParam, bool bValue);
+		public static extern int GetSoundSilencePos(short nPlayer, bool bValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int GetSoundWaveformBitmap(short nPlayerIndex);
@@ -1166,10 +1166,10 @@ namespace JalteBex
 		public static extern int ID3V1GetTextFrame(short nField, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2CommentFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength);
+		public static extern int ID3V2CommentFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2CommentFrameGet(short nIndex, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int ID3V2CommentFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2CommentFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] pBuffer, ref int nBufferLength);
@@ -1214,10 +1214,10 @@ namespace JalteBex
 		public static extern short ID3V2GetSpecificFrameCount(string strFrameId);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2GetTextFrame(string strFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int ID3V2GetTextFrame(string strFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2GetTextFrame(string strFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int ID3V2GetTextFrame(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2GetUrlFrame(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
@@ -1274,10 +1274,10 @@ namespace JalteBex
 		public static extern int ID3V2PrivateFrameUrlGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2SynchLyricsFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength);
+		public static extern int ID3V2SynchLyricsFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2SynchLyricsFrameGet(short nIndex, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int ID3V2SynchLyricsFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] pBuffer, ref int nBufferLength);
@@ -1286,19 +1286,19 @@ namespace JalteBex
 		public static extern short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nValue, ref int num2);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength);
+		public static extern int ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2TermsOfUseFrameGet(short nIndex, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int ID3V2TermsOfUseFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2TermsOfUseFrameLanguageGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2UnsynchLyricsFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength);
+		public static extern int ID3V2UnsynchLyricsFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2UnsynchLyricsFrameGet(short nIndex, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int ID3V2UnsynchLyricsFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2UnsynchLyricsFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] pBuffer, ref int nBufferLength);
@@ -1307,10 +1307,10 @@ namespace JalteBex
 		public static extern int ID3V2UserTextFrameDescriptionGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2UserTextFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength);
+		public static extern int ID3V2UserTextFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int ID3V2UserTextFrameGet(short nIndex, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int ID3V2UserTextFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2UserURLFrameDescriptionGet(short nIndex, [In, Out] char[] pBuffer, ref int nBufferLength);
@@ -1379,10 +1379,10 @@ namespace JalteBex
 		public static extern short LYRICS3GetLyricsSize(ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int LYRICS3GetTextField(short nField, IntPtr pDesc, ref int nBufferLength);
+		public static extern int LYRICS3GetTextField(short nField, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int LYRICS3GetTextField(short nField, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int LYRICS3GetTextField(short nField, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short LoadEncryptedSound(short nPlayerIndex, string strPathname, string strDecriptionKey);
@@ -1550,10 +1550,10 @@ namespace JalteBex
 		public static extern short LrcNotificationsTimingsSet(int nAdvanceTimeFullLine, int nRealTimeCompensation);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int MP4GetTextField(short nFrameId, string strValue, IntPtr pDesc, ref int nBufferLength);
+		public static extern int MP4GetTextField(short nFrameId, string strValue, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int MP4GetTextField(short nFrameId, string strValue, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int MP4GetTextField(short nFrameId, string strValue, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short MP4PictureFrameBitmapGet(short nIndex, ref int nValue, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
@@ -1928,16 +1928,16 @@ namespace JalteBex
 		public static extern short MixerVolumeSet(short nIndex, short nComponentType, int nValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int OGGGetTextField(short nFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int OGGGetTextField(short nFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int OGGGetTextField(short nFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int OGGGetTextField(short nFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int OGGGetUserField(string strFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int OGGGetUserField(string strFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int OGGGetUserField(string strFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int OGGGetUserField(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short OutputDisconnectSyncEnable(short nOutputIndex, bool bEnable);
@@ -2243,7 +2243,7 @@ namespace JalteBex
 		public static extern short PlayerVolumeIsSliding(short nPlayerIndex);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short PlaylistItemGetTagDotNet(short nParam, short nItemIndex, [In, Out] char[] szBuffer, uint nBufferLength);
+		public static extern short PlaylistItemGetTagDotNet(short nPlayer, short nItemIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int PreAmplifierIsEnabled(short nPlayerIndex, ref bool bEnabled);
@@ -2987,7 +2987,7 @@ namespace JalteBex
 		public static extern int VSTLoad(short nPlayerIndex, string strPathname);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short VSTProgramGetCurrent(short nParam, int nIdVst);
+		public static extern short VSTProgramGetCurrent(short nPlayer, int nIdVst);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int VSTProgramNameGetDotNet(short nPlayerIndex, int nIdVST, short nProgramIndex, [In, Out] char[] charArray, uint nBufferLength);
@@ -3002,7 +3002,7 @@ namespace JalteBex
 		public static extern int VSTProgramParamGetInfoDotNet(short nPlayerIndex, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, [In, Out] char[] charArray, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short VSTProgramParamGetValue(short nParam, int nIdVst, short nCurrPrg, short nParamIndex, ref float fValue);
+		public static extern short VSTProgramParamGetValue(short nPlayer, int nIdVst, short nCurrPrg, short nParamIndex, ref float fValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short VSTProgramParamSetValue(short nPlayerIndex, int nIdVST, short nProgramIndex, short nParamIndex, float fValue);
@@ -3518,7 +3518,7 @@ namespace JalteBex
 		public static extern short VolumeAutomationGetNextPoint(short nPlayerIndex, ref int nIndexVolumePoint);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short VolumeAutomationGetPointParamsEx(short nParam, string strVolumePointName, short nPosUnit, ref float fOrPos, ref float fOrVal, short nScaleType, ref short bCurveSpline);
+		public static extern short VolumeAutomationGetPointParamsEx(short nPlayer, string strVolumePointName, short nPosUnit, ref float fOrPos, ref float fOrVal, short nScaleType, ref short bCurveSpline);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int VolumeAutomationGetPoints(short nPlayerIndex);
@@ -3599,7 +3599,7 @@ namespace JalteBex
 		public static extern short VolumeCurveDesignerShow(int nDesignerUniqueId, bool bShow);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short VolumePointsGetNameByPos(short nParam, int nValue, [In, Out] char[] szBuffer, uint nBufferLength);
+		public static extern short VolumePointsGetNameByPos(short nPlayer, int nValue, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short VolumePointsGetNameByPosNoSubPoints(short nPlayerIndex, int nIndex, [In, Out] char[] szBuffer, uint u);
@@ -3614,37 +3614,37 @@ namespace JalteBex
 		public static extern short WAVBextChunkGetBinaryField(short nField, byte[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVBextChunkGetTextField(short nFieldId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int WAVBextChunkGetTextField(short nFieldId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVBextChunkGetTextField(short nFieldId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int WAVBextChunkGetTextField(short nFieldId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVCartChunkGetTextField(short nFieldId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int WAVCartChunkGetTextField(short nFieldId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVCartChunkGetTextField(short nFieldId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int WAVCartChunkGetTextField(short nFieldId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int WAVCartChunkGetTimerField(short nField, ref int nPositionInSamples, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVDisplayChunkGetText(IntPtr pDesc, ref int nBufferLength);
+		public static extern int WAVDisplayChunkGetText(IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVDisplayChunkGetText([In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int WAVDisplayChunkGetText([In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVListInfoChunkGetTextField(string strFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int WAVListInfoChunkGetTextField(string strFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WAVListInfoChunkGetTextField(string strFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int WAVListInfoChunkGetTextField(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WMAGetTextField(string strFrameId, IntPtr pDesc, ref int nBufferLength);
+		public static extern int WMAGetTextField(string strFrameId, IntPtr pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int WMAGetTextField(string strFrameId, [In, Out] char[] pDesc, ref int nBufferLength);
+		public static extern int WMAGetTextField(string strFrameId, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short WMAPictureFrameBitmapGet(short nIndex, ref int nValue, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);

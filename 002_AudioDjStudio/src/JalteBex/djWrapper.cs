@@ -11,24 +11,24 @@ namespace JalteBex
 	/// </summary>
 	internal abstract class djWrapper
 	{
-		public virtual int APEGetTextField(short nField, IntPtr pDesc, ref int nBufferLength)
+		public virtual int APEGetTextField(short nField, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.APEGetTextField(nField, pDesc, ref nBufferLength);
+			return DJ.APEGetTextField(nField, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int APEGetTextField(short nField, char[] pDesc, ref int nBufferLength)
+		public virtual int APEGetTextField(short nField, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.APEGetTextField(nField, pDesc, ref nBufferLength);
+			return DJ.APEGetTextField(nField, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int APEGetUserField(string strFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int APEGetUserField(string strFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.APEGetUserField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.APEGetUserField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int APEGetUserField(string strFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int APEGetUserField(string strFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.APEGetUserField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.APEGetUserField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
 		public virtual short AddFader(short nFaderIndex, short nFirstPlayerID)
@@ -741,14 +741,14 @@ namespace JalteBex
 			return DJ.CuePointsGetCount(nPlayerIndex);
 		}
 
-		public virtual int CuePointsGetNameByPos(short nParam, int nIndex, char[] szBuffer, uint nBufferLength)
+		public virtual int CuePointsGetNameByPos(short nPlayer, int nIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.CuePointsGetNameByPos(nParam, nIndex, szBuffer, nBufferLength);
+			return DJ.CuePointsGetNameByPos(nPlayer, nIndex, szBuffer, nBufferLength);
 		}
 
-		public virtual int CuePointsGetPos(short nParam, string strCuePointName)
+		public virtual int CuePointsGetPos(short nPlayer, string strCuePointName)
 		{
-			return DJ.CuePointsGetPos(nParam, strCuePointName);
+			return DJ.CuePointsGetPos(nPlayer, strCuePointName);
 		}
 
 		public virtual short CuePointsIsEnabled(short nPlayerIndex, string strCuePointName)
@@ -796,29 +796,29 @@ namespace JalteBex
 			return DJ.DcOffsetRemovalIsEnabledOnPlayer(nPlayerIndex, ref bEnabled);
 		}
 
-		public virtual int DelayedPlaybackAddToList(short nPlayerIndex, int nDelay)
+		public virtual int DelayedPlaybackAddToList(short nValue1, int nValue2)
 		{
-			return DJ.DelayedPlaybackAddToList(nPlayerIndex, nDelay);
+			return DJ.DelayedPlaybackAddToList(nValue1, nValue2);
 		}
 
-		public virtual int DelayedPlaybackAddToListByDate(short nPlayerIndex, int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond)
+		public virtual int DelayedPlaybackAddToListByDate(short nValue1, int nValue2, int nValue3, int nValue4, int nValue5, int nValue6, int nValue7)
 		{
-			return DJ.DelayedPlaybackAddToListByDate(nPlayerIndex, nYear, nMonth, nDay, nHour, nMinute, nSecond);
+			return DJ.DelayedPlaybackAddToListByDate(nValue1, nValue2, nValue3, nValue4, nValue5, nValue6, nValue7);
 		}
 
-		public virtual short DelayedPlaybackAllowOverlapping(bool bAllowOverlapping)
+		public virtual short DelayedPlaybackAllowOverlapping(bool bValue)
 		{
-			return DJ.DelayedPlaybackAllowOverlapping(bAllowOverlapping);
+			return DJ.DelayedPlaybackAllowOverlapping(bValue);
 		}
 
-		public virtual int DelayedPlaybackFileAddToList(short nPlayerIndex, string strPathname, int nDelay, bool bEnableMixingFeatures)
+		public virtual int DelayedPlaybackFileAddToList(short nValue1, string strValue, int nValue2, bool bValue)
 		{
-			return DJ.DelayedPlaybackFileAddToList(nPlayerIndex, strPathname, nDelay, bEnableMixingFeatures);
+			return DJ.DelayedPlaybackFileAddToList(nValue1, strValue, nValue2, bValue);
 		}
 
-		public virtual int DelayedPlaybackFileAddToListByDate(short nPlayerIndex, string strPathname, int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond, bool bEnableMixingFeatures)
+		public virtual int DelayedPlaybackFileAddToListByDate(short nValue1, string strValue, int nValue2, int nValue3, int nValue4, int nValue5, int nValue6, int nValue7, bool bValue)
 		{
-			return DJ.DelayedPlaybackFileAddToListByDate(nPlayerIndex, strPathname, nYear, nMonth, nDay, nHour, nMinute, nSecond, bEnableMixingFeatures);
+			return DJ.DelayedPlaybackFileAddToListByDate(nValue1, strValue, nValue2, nValue3, nValue4, nValue5, nValue6, nValue7, bValue);
 		}
 
 		public virtual int DelayedPlaybackFileGetCount()
@@ -826,9 +826,9 @@ namespace JalteBex
 			return DJ.DelayedPlaybackFileGetCount();
 		}
 
-		public virtual int DelayedPlaybackFileGetDuration(int nFileUniqueID)
+		public virtual int DelayedPlaybackFileGetDuration(int nValue)
 		{
-			return DJ.DelayedPlaybackFileGetDuration(nFileUniqueID);
+			return DJ.DelayedPlaybackFileGetDuration(nValue);
 		}
 
 		public virtual short DelayedPlaybackFileRemoveAllFromList()
@@ -836,49 +836,49 @@ namespace JalteBex
 			return DJ.DelayedPlaybackFileRemoveAllFromList();
 		}
 
-		public virtual short DelayedPlaybackFileRemoveFromList(int nFileUniqueID)
+		public virtual short DelayedPlaybackFileRemoveFromList(int nValue)
 		{
-			return DJ.DelayedPlaybackFileRemoveFromList(nFileUniqueID);
+			return DJ.DelayedPlaybackFileRemoveFromList(nValue);
 		}
 
-		public virtual short DelayedPlaybackGetFadeTime(int nFileUniqueID, ref int nFadeInLength, ref int nFadeOutLength)
+		public virtual short DelayedPlaybackGetFadeTime(int nValue1, ref int nValue2, ref int nValue3)
 		{
-			return DJ.DelayedPlaybackGetFadeTime(nFileUniqueID, ref nFadeInLength, ref nFadeOutLength);
+			return DJ.DelayedPlaybackGetFadeTime(nValue1, ref nValue2, ref nValue3);
 		}
 
-		public virtual short DelayedPlaybackGetLoopCount(int nFileUniqueID, ref int nLoopCount)
+		public virtual short DelayedPlaybackGetLoopCount(int nValue1, ref int nValue2)
 		{
-			return DJ.DelayedPlaybackGetLoopCount(nFileUniqueID, ref nLoopCount);
+			return DJ.DelayedPlaybackGetLoopCount(nValue1, ref nValue2);
 		}
 
-		public virtual short DelayedPlaybackGetRange(int nFileUniqueID, ref int nStartPos, ref int nEndPos)
+		public virtual short DelayedPlaybackGetRange(int nValue1, ref int nValue2, ref int nValue3)
 		{
-			return DJ.DelayedPlaybackGetRange(nFileUniqueID, ref nStartPos, ref nEndPos);
+			return DJ.DelayedPlaybackGetRange(nValue1, ref nValue2, ref nValue3);
 		}
 
-		public virtual short DelayedPlaybackPlayNow(int nFileUniqueID, bool bRemoveFromList)
+		public virtual short DelayedPlaybackPlayNow(int nValue, bool bValue)
 		{
-			return DJ.DelayedPlaybackPlayNow(nFileUniqueID, bRemoveFromList);
+			return DJ.DelayedPlaybackPlayNow(nValue, bValue);
 		}
 
-		public virtual short DelayedPlaybackResetDelay(int nFileUniqueID, int nDelay)
+		public virtual short DelayedPlaybackResetDelay(int nValue1, int nValue2)
 		{
-			return DJ.DelayedPlaybackResetDelay(nFileUniqueID, nDelay);
+			return DJ.DelayedPlaybackResetDelay(nValue1, nValue2);
 		}
 
-		public virtual short DelayedPlaybackSetFadeTime(int nFileUniqueID, int nFadeInLength, int nFadeOutLength)
+		public virtual short DelayedPlaybackSetFadeTime(int nValue1, int nValue2, int nValue3)
 		{
-			return DJ.DelayedPlaybackSetFadeTime(nFileUniqueID, nFadeInLength, nFadeOutLength);
+			return DJ.DelayedPlaybackSetFadeTime(nValue1, nValue2, nValue3);
 		}
 
-		public virtual short DelayedPlaybackSetLoopCount(int nFileUniqueID, int nLoopCount)
+		public virtual short DelayedPlaybackSetLoopCount(int nValue1, int nValue2)
 		{
-			return DJ.DelayedPlaybackSetLoopCount(nFileUniqueID, nLoopCount);
+			return DJ.DelayedPlaybackSetLoopCount(nValue1, nValue2);
 		}
 
-		public virtual short DelayedPlaybackSetRange(int nFileUniqueID, int nStartPos, int nEndPos)
+		public virtual short DelayedPlaybackSetRange(int nValue1, int nValue2, int nValue3)
 		{
-			return DJ.DelayedPlaybackSetRange(nFileUniqueID, nStartPos, nEndPos);
+			return DJ.DelayedPlaybackSetRange(nValue1, nValue2, nValue3);
 		}
 
 		public virtual short DotNetExit()
@@ -896,49 +896,49 @@ namespace JalteBex
 			return DJ.DownloaderExit();
 		}
 
-		public virtual short DownloaderInit(int nTimeoutConnectionInMs, int nTimeoutDataInMs)
+		public virtual short DownloaderInit(int nValue1, int nValue2)
 		{
-			return DJ.DownloaderInit(nTimeoutConnectionInMs, nTimeoutDataInMs);
+			return DJ.DownloaderInit(nValue1, nValue2);
 		}
 
-		public virtual short DownloaderSessionGetDataSize(int hWnd, string strURL, string strUsername, string strPassword, ref int nDataSize, ref int nSdkError, byte[] pBuffer, ref int nBufferLength)
+		public virtual short DownloaderSessionGetDataSize(int nValue1, string strValue1, string strValue2, string strValue3, ref int nValue2, ref int nValue3, byte[] pBuffer, ref int nValue4)
 		{
-			return DJ.DownloaderSessionGetDataSize(hWnd, strURL, strUsername, strPassword, ref nDataSize, ref nSdkError, pBuffer, ref nBufferLength);
+			return DJ.DownloaderSessionGetDataSize(nValue1, strValue1, strValue2, strValue3, ref nValue2, ref nValue3, pBuffer, ref nValue4);
 		}
 
-		public virtual int DownloaderSessionPathnameGet(int nDllSessionUniqueId, char[] szBuffer, ref int nBufferLengthInBytes)
+		public virtual int DownloaderSessionPathnameGet(int nUniqueId, char[] szBuffer, ref int iReallyWriteableLen)
 		{
-			return DJ.DownloaderSessionPathnameGet(nDllSessionUniqueId, szBuffer, ref nBufferLengthInBytes);
+			return DJ.DownloaderSessionPathnameGet(nUniqueId, szBuffer, ref iReallyWriteableLen);
 		}
 
-		public virtual short DownloaderSessionStartToFile(int hWnd, string strURL, string strUsername, string strPassword, int nValue, string strDestinationPath, bool bDisableCache, ref int nSessionUniqueId, ref short nFileExceptionCause)
+		public virtual short DownloaderSessionStartToFile(int nValue1, string strValue1, string strValue2, string strValue3, int nValue2, string strValue4, bool bValue, ref int nValue3, ref short nValue4)
 		{
-			return DJ.DownloaderSessionStartToFile(hWnd, strURL, strUsername, strPassword, nValue, strDestinationPath, bDisableCache, ref nSessionUniqueId, ref nFileExceptionCause);
+			return DJ.DownloaderSessionStartToFile(nValue1, strValue1, strValue2, strValue3, nValue2, strValue4, bValue, ref nValue3, ref nValue4);
 		}
 
-		public virtual short DownloaderSessionStartToMemory(int hWnd, string strURL, string strUsername, string strPassword, int nValue, char[] pBuffer, int nBufferLength, bool bDisableCache, ref int nSessionUniqueId, ref short nFileExceptionCause)
+		public virtual short DownloaderSessionStartToMemory(int nValue1, string strValue1, string strValue2, string strValue3, int nValue2, char[] pBuffer, int nBufferLength, bool bValue, ref int nValue3, ref short nValue4)
 		{
-			return DJ.DownloaderSessionStartToMemory(hWnd, strURL, strUsername, strPassword, nValue, pBuffer, nBufferLength, bDisableCache, ref nSessionUniqueId, ref nFileExceptionCause);
+			return DJ.DownloaderSessionStartToMemory(nValue1, strValue1, strValue2, strValue3, nValue2, pBuffer, nBufferLength, bValue, ref nValue3, ref nValue4);
 		}
 
-		public virtual short DownloaderSessionStartToPlayer(short nPlayerIndex, string strURL, string strUsername, string strPassword, short nMediaType, string strDecryptionKey, bool bDisableCache, ref int nSessionUniqueId, ref short nFileExceptionCause)
+		public virtual short DownloaderSessionStartToPlayer(short nValue1, string strValue1, string strValue2, string strValue3, short nValue2, string strValue4, bool bValue, ref int nValue3, ref short nValue4)
 		{
-			return DJ.DownloaderSessionStartToPlayer(nPlayerIndex, strURL, strUsername, strPassword, nMediaType, strDecryptionKey, bDisableCache, ref nSessionUniqueId, ref nFileExceptionCause);
+			return DJ.DownloaderSessionStartToPlayer(nValue1, strValue1, strValue2, strValue3, nValue2, strValue4, bValue, ref nValue3, ref nValue4);
 		}
 
-		public virtual short DownloaderSessionStop(int nDllSessionUniqueId)
+		public virtual short DownloaderSessionStop(int nUniqueId)
 		{
-			return DJ.DownloaderSessionStop(nDllSessionUniqueId);
+			return DJ.DownloaderSessionStop(nUniqueId);
 		}
 
-		public virtual short DownloaderSetMode(bool bEnableParallelDownload)
+		public virtual short DownloaderSetMode(bool bValue)
 		{
-			return DJ.DownloaderSetMode(bEnableParallelDownload);
+			return DJ.DownloaderSetMode(bValue);
 		}
 
-		public virtual short DownloaderSetTimeouts(int nTimeoutConnectionInMs, int nTimeoutDataInMs)
+		public virtual short DownloaderSetTimeouts(int nValue1, int nValue2)
 		{
-			return DJ.DownloaderSetTimeouts(nTimeoutConnectionInMs, nTimeoutDataInMs);
+			return DJ.DownloaderSetTimeouts(nValue1, nValue2);
 		}
 
 		public virtual short DrawWaveformOnHDC(short nPlayerIndex, int hDC, int nPosLeft, int nPosTop, int nWidth, int nHeight, short nWaveformStereoMode, bool bUseHalfColorsForPeaks, bool bShowGraphicItems, int nStartPos, int nEndPos)
@@ -1066,14 +1066,14 @@ namespace JalteBex
 			return DJ.ExportSoundToWav(nPlayerIndex, strPathname, nStartPosInMs, nFinalPosInMs);
 		}
 
-		public virtual int FLACGetUserField(string strFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int FLACGetUserField(string strFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.FLACGetUserField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.FLACGetUserField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int FLACGetUserField(string strFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int FLACGetUserField(string strFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.FLACGetUserField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.FLACGetUserField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
 		public virtual short FLACPictureFrameBitmapGet(short nIndex, ref int nValue, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
@@ -1766,14 +1766,14 @@ namespace JalteBex
 			return DJ.GetSoundLyrics(nPlayerIndex, szLyrics, u);
 		}
 
-		public virtual int GetSoundOriginalDuration(short nWParam)
+		public virtual int GetSoundOriginalDuration(short nPlayer)
 		{
-			return DJ.GetSoundOriginalDuration(nWParam);
+			return DJ.GetSoundOriginalDuration(nPlayer);
 		}
 
-		public virtual int GetSoundSilencePos(short nWParam, bool bValue)
+		public virtual int GetSoundSilencePos(short nPlayer, bool bValue)
 		{
-			return DJ.GetSoundSilencePos(nWParam, bValue);
+			return DJ.GetSoundSilencePos(nPlayer, bValue);
 		}
 
 		public virtual int GetSoundWaveformBitmap(short nPlayerIndex)
@@ -1921,14 +1921,14 @@ namespace JalteBex
 			return DJ.ID3V1GetTextFrame(nField, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2CommentFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength)
+		public virtual int ID3V2CommentFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2CommentFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2CommentFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2CommentFrameGet(short nIndex, char[] pDesc, ref int nBufferLength)
+		public virtual int ID3V2CommentFrameGet(short nIndex, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2CommentFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2CommentFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int ID3V2CommentFrameInfoGet(short nIndex, short nInfo, char[] pBuffer, ref int nBufferLength)
@@ -2001,14 +2001,14 @@ namespace JalteBex
 			return DJ.ID3V2GetSpecificFrameCount(strFrameId);
 		}
 
-		public virtual int ID3V2GetTextFrame(string strFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int ID3V2GetTextFrame(string strFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2GetTextFrame(strFrameId, pDesc, ref nBufferLength);
+			return DJ.ID3V2GetTextFrame(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2GetTextFrame(string strFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int ID3V2GetTextFrame(string strFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2GetTextFrame(strFrameId, pDesc, ref nBufferLength);
+			return DJ.ID3V2GetTextFrame(strFrameId, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int ID3V2GetUrlFrame(string strFrameId, char[] pBuffer, ref int nBufferLength)
@@ -2101,14 +2101,14 @@ namespace JalteBex
 			return DJ.ID3V2PrivateFrameUrlGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2SynchLyricsFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength)
+		public virtual int ID3V2SynchLyricsFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2SynchLyricsFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2SynchLyricsFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2SynchLyricsFrameGet(short nIndex, char[] pDesc, ref int nBufferLength)
+		public virtual int ID3V2SynchLyricsFrameGet(short nIndex, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2SynchLyricsFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2SynchLyricsFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int ID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, char[] pBuffer, ref int nBufferLength)
@@ -2121,14 +2121,14 @@ namespace JalteBex
 			return DJ.ID3V2SynchLyricsFrameInfoNumGet(nIndex, ref nValue, ref num2);
 		}
 
-		public virtual int ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength)
+		public virtual int ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2TermsOfUseFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2TermsOfUseFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2TermsOfUseFrameGet(short nIndex, char[] pDesc, ref int nBufferLength)
+		public virtual int ID3V2TermsOfUseFrameGet(short nIndex, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2TermsOfUseFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2TermsOfUseFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int ID3V2TermsOfUseFrameLanguageGet(short nIndex, char[] pBuffer, ref int nBufferLength)
@@ -2136,14 +2136,14 @@ namespace JalteBex
 			return DJ.ID3V2TermsOfUseFrameLanguageGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2UnsynchLyricsFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength)
+		public virtual int ID3V2UnsynchLyricsFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2UnsynchLyricsFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2UnsynchLyricsFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2UnsynchLyricsFrameGet(short nIndex, char[] pDesc, ref int nBufferLength)
+		public virtual int ID3V2UnsynchLyricsFrameGet(short nIndex, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2UnsynchLyricsFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2UnsynchLyricsFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int ID3V2UnsynchLyricsFrameInfoGet(short nIndex, short nInfo, char[] pBuffer, ref int nBufferLength)
@@ -2156,14 +2156,14 @@ namespace JalteBex
 			return DJ.ID3V2UserTextFrameDescriptionGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2UserTextFrameGet(short nIndex, IntPtr pDesc, ref int nBufferLength)
+		public virtual int ID3V2UserTextFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2UserTextFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2UserTextFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int ID3V2UserTextFrameGet(short nIndex, char[] pDesc, ref int nBufferLength)
+		public virtual int ID3V2UserTextFrameGet(short nIndex, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.ID3V2UserTextFrameGet(nIndex, pDesc, ref nBufferLength);
+			return DJ.ID3V2UserTextFrameGet(nIndex, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int ID3V2UserURLFrameDescriptionGet(short nIndex, char[] pBuffer, ref int nBufferLength)
@@ -2276,14 +2276,14 @@ namespace JalteBex
 			return DJ.LYRICS3GetLyricsSize(ref nBufferLength);
 		}
 
-		public virtual int LYRICS3GetTextField(short nField, IntPtr pDesc, ref int nBufferLength)
+		public virtual int LYRICS3GetTextField(short nField, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.LYRICS3GetTextField(nField, pDesc, ref nBufferLength);
+			return DJ.LYRICS3GetTextField(nField, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int LYRICS3GetTextField(short nField, char[] pDesc, ref int nBufferLength)
+		public virtual int LYRICS3GetTextField(short nField, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.LYRICS3GetTextField(nField, pDesc, ref nBufferLength);
+			return DJ.LYRICS3GetTextField(nField, pBuffer, ref nBufferLength);
 		}
 
 		public virtual short LoadEncryptedSound(short nPlayerIndex, string strPathname, string strDecriptionKey)
@@ -2561,14 +2561,14 @@ namespace JalteBex
 			return DJ.LrcNotificationsTimingsSet(nAdvanceTimeFullLine, nRealTimeCompensation);
 		}
 
-		public virtual int MP4GetTextField(short nFrameId, string strValue, IntPtr pDesc, ref int nBufferLength)
+		public virtual int MP4GetTextField(short nFrameId, string strValue, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.MP4GetTextField(nFrameId, strValue, pDesc, ref nBufferLength);
+			return DJ.MP4GetTextField(nFrameId, strValue, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int MP4GetTextField(short nFrameId, string strValue, char[] pDesc, ref int nBufferLength)
+		public virtual int MP4GetTextField(short nFrameId, string strValue, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.MP4GetTextField(nFrameId, strValue, pDesc, ref nBufferLength);
+			return DJ.MP4GetTextField(nFrameId, strValue, pBuffer, ref nBufferLength);
 		}
 
 		public virtual short MP4PictureFrameBitmapGet(short nIndex, ref int nValue, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
@@ -3191,24 +3191,24 @@ namespace JalteBex
 			return DJ.MixerVolumeSet(nIndex, nComponentType, nValue);
 		}
 
-		public virtual int OGGGetTextField(short nFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int OGGGetTextField(short nFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.OGGGetTextField(nFrameId, pDesc, ref nBufferLength);
+			return DJ.OGGGetTextField(nFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int OGGGetTextField(short nFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int OGGGetTextField(short nFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.OGGGetTextField(nFrameId, pDesc, ref nBufferLength);
+			return DJ.OGGGetTextField(nFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int OGGGetUserField(string strFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int OGGGetUserField(string strFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.OGGGetUserField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.OGGGetUserField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int OGGGetUserField(string strFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int OGGGetUserField(string strFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.OGGGetUserField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.OGGGetUserField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
 		public virtual short OutputDisconnectSyncEnable(short nOutputIndex, bool bEnable)
@@ -3716,9 +3716,9 @@ namespace JalteBex
 			return DJ.PlayerVolumeIsSliding(nPlayerIndex);
 		}
 
-		public virtual short PlaylistItemGetTagDotNet(short nParam, short nItemIndex, char[] szBuffer, uint nBufferLength)
+		public virtual short PlaylistItemGetTagDotNet(short nPlayer, short nItemIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.PlaylistItemGetTagDotNet(nParam, nItemIndex, szBuffer, nBufferLength);
+			return DJ.PlaylistItemGetTagDotNet(nPlayer, nItemIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual int PreAmplifierIsEnabled(short nPlayerIndex, ref bool bEnabled)
@@ -4956,9 +4956,9 @@ namespace JalteBex
 			return DJ.VSTLoad(nPlayerIndex, strPathname);
 		}
 
-		public virtual short VSTProgramGetCurrent(short nParam, int nIdVst)
+		public virtual short VSTProgramGetCurrent(short nPlayer, int nIdVst)
 		{
-			return DJ.VSTProgramGetCurrent(nParam, nIdVst);
+			return DJ.VSTProgramGetCurrent(nPlayer, nIdVst);
 		}
 
 		public virtual int VSTProgramNameGetDotNet(short nPlayerIndex, int nIdVST, short nProgramIndex, char[] charArray, uint nBufferLength)
@@ -4981,9 +4981,9 @@ namespace JalteBex
 			return DJ.VSTProgramParamGetInfoDotNet(nPlayerIndex, nIdVST, nProgramIndex, nParamIndex, nInfo, charArray, nBufferLength);
 		}
 
-		public virtual short VSTProgramParamGetValue(short nParam, int nIdVst, short nCurrPrg, short nParamIndex, ref float fValue)
+		public virtual short VSTProgramParamGetValue(short nPlayer, int nIdVst, short nCurrPrg, short nParamIndex, ref float fValue)
 		{
-			return DJ.VSTProgramParamGetValue(nParam, nIdVst, nCurrPrg, nParamIndex, ref fValue);
+			return DJ.VSTProgramParamGetValue(nPlayer, nIdVst, nCurrPrg, nParamIndex, ref fValue);
 		}
 
 		public virtual short VSTProgramParamSetValue(short nPlayerIndex, int nIdVST, short nProgramIndex, short nParamIndex, float fValue)
@@ -5841,9 +5841,9 @@ namespace JalteBex
 			return DJ.VolumeAutomationGetNextPoint(nPlayerIndex, ref nIndexVolumePoint);
 		}
 
-		public virtual short VolumeAutomationGetPointParamsEx(short nParam, string strVolumePointName, short nPosUnit, ref float fOrPos, ref float fOrVal, short nScaleType, ref short bCurveSpline)
+		public virtual short VolumeAutomationGetPointParamsEx(short nPlayer, string strVolumePointName, short nPosUnit, ref float fOrPos, ref float fOrVal, short nScaleType, ref short bCurveSpline)
 		{
-			return DJ.VolumeAutomationGetPointParamsEx(nParam, strVolumePointName, nPosUnit, ref fOrPos, ref fOrVal, nScaleType, ref bCurveSpline);
+			return DJ.VolumeAutomationGetPointParamsEx(nPlayer, strVolumePointName, nPosUnit, ref fOrPos, ref fOrVal, nScaleType, ref bCurveSpline);
 		}
 
 		public virtual int VolumeAutomationGetPoints(short nPlayerIndex)
@@ -5976,9 +5976,9 @@ namespace JalteBex
 			return DJ.VolumeCurveDesignerShow(nDesignerUniqueId, bShow);
 		}
 
-		public virtual short VolumePointsGetNameByPos(short nParam, int nValue, char[] szBuffer, uint nBufferLength)
+		public virtual short VolumePointsGetNameByPos(short nPlayer, int nValue, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.VolumePointsGetNameByPos(nParam, nValue, szBuffer, nBufferLength);
+			return DJ.VolumePointsGetNameByPos(nPlayer, nValue, szBuffer, nBufferLength);
 		}
 
 		public virtual short VolumePointsGetNameByPosNoSubPoints(short nPlayerIndex, int nIndex, char[] szBuffer, uint u)
@@ -6001,24 +6001,24 @@ namespace JalteBex
 			return DJ.WAVBextChunkGetBinaryField(nField, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVBextChunkGetTextField(short nFieldId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int WAVBextChunkGetTextField(short nFieldId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVBextChunkGetTextField(nFieldId, pDesc, ref nBufferLength);
+			return DJ.WAVBextChunkGetTextField(nFieldId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVBextChunkGetTextField(short nFieldId, char[] pDesc, ref int nBufferLength)
+		public virtual int WAVBextChunkGetTextField(short nFieldId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVBextChunkGetTextField(nFieldId, pDesc, ref nBufferLength);
+			return DJ.WAVBextChunkGetTextField(nFieldId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVCartChunkGetTextField(short nFieldId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int WAVCartChunkGetTextField(short nFieldId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVCartChunkGetTextField(nFieldId, pDesc, ref nBufferLength);
+			return DJ.WAVCartChunkGetTextField(nFieldId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVCartChunkGetTextField(short nFieldId, char[] pDesc, ref int nBufferLength)
+		public virtual int WAVCartChunkGetTextField(short nFieldId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVCartChunkGetTextField(nFieldId, pDesc, ref nBufferLength);
+			return DJ.WAVCartChunkGetTextField(nFieldId, pBuffer, ref nBufferLength);
 		}
 
 		public virtual int WAVCartChunkGetTimerField(short nField, ref int nPositionInSamples, char[] pBuffer, ref int nBufferLength)
@@ -6026,34 +6026,34 @@ namespace JalteBex
 			return DJ.WAVCartChunkGetTimerField(nField, ref nPositionInSamples, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVDisplayChunkGetText(IntPtr pDesc, ref int nBufferLength)
+		public virtual int WAVDisplayChunkGetText(IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVDisplayChunkGetText(pDesc, ref nBufferLength);
+			return DJ.WAVDisplayChunkGetText(pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVDisplayChunkGetText(char[] pDesc, ref int nBufferLength)
+		public virtual int WAVDisplayChunkGetText(char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVDisplayChunkGetText(pDesc, ref nBufferLength);
+			return DJ.WAVDisplayChunkGetText(pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVListInfoChunkGetTextField(string strFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int WAVListInfoChunkGetTextField(string strFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVListInfoChunkGetTextField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.WAVListInfoChunkGetTextField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WAVListInfoChunkGetTextField(string strFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int WAVListInfoChunkGetTextField(string strFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.WAVListInfoChunkGetTextField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.WAVListInfoChunkGetTextField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WMAGetTextField(string strFrameId, IntPtr pDesc, ref int nBufferLength)
+		public virtual int WMAGetTextField(string strFrameId, IntPtr pBuffer, ref int nBufferLength)
 		{
-			return DJ.WMAGetTextField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.WMAGetTextField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int WMAGetTextField(string strFrameId, char[] pDesc, ref int nBufferLength)
+		public virtual int WMAGetTextField(string strFrameId, char[] pBuffer, ref int nBufferLength)
 		{
-			return DJ.WMAGetTextField(strFrameId, pDesc, ref nBufferLength);
+			return DJ.WMAGetTextField(strFrameId, pBuffer, ref nBufferLength);
 		}
 
 		public virtual short WMAPictureFrameBitmapGet(short nIndex, ref int nValue, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
