@@ -394,7 +394,7 @@ namespace AudioDjStudio
         // Get bitrate type of the MP3 file loaded in player
         public enumMp3BitrateTypes GetMp3BitrateType(short nPlayerIndex)
         {
-            int nRet = DJ.GetMp3BitrateType(nPlayerIndex);
+            int nRet = DJ.GetMp3BitrateType((short)(m_nFirstPlayerID + nPlayerIndex));
             if (nRet >= 0)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;

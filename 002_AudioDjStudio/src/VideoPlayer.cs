@@ -862,7 +862,7 @@ namespace AudioDjStudio
         }
 
         /// <summary>
-        /// Calls the same LoadVideoFromMemory as LoadFromMemoryForEAX, not a Sync variant.
+        /// Synchronous form of LoadFromMemoryForEAX: the plain Sync loader with the flag true.
         /// </summary>
         public enumErrorCodes LoadFromMemorySyncForEAX(Int16 nPlayerIndex, byte[] pBuffer, int nBufferLength, enumMemoryMediaFormats nMediaFormat)
         {
@@ -870,7 +870,7 @@ namespace AudioDjStudio
             m_djStudio.DJ.VideoTempoEnable((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), false);
 
             // This function should not be used when m_bEnableMixingFeatures is true
-            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.LoadVideoFromMemory((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength, true, (Int16)nMediaFormat);
+            m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.LoadVideoFromMemorySync((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength, true, (Int16)nMediaFormat);
 
             return m_djStudio.m_errorLast;
         }

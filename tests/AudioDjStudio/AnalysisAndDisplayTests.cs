@@ -1,0 +1,292 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using AudioDjStudio;
+using Xunit;
+using Msg = AudioDjStudio.AudioDjStudio.DjMessages;
+
+namespace Tests
+{
+	public class AnalysisAndDisplayTests : DjTest
+	{
+		// Leaves an error behind, as the engine does with UM_SET_LAST_ERROR.
+		private void SetError(enumErrorCodes nError)
+		{
+			m_dj.Send(Msg.UM_SET_LAST_ERROR, 0, (long)nError);
+		}
+
+		// Writes text into the shared buffer, as the engine does before it returns 0.
+		private void EngineWrites(string strText)
+		{
+			strText.CopyTo(0, m_dj.szBuffer, 0, strText.Length);
+		}
+
+		[Fact]
+		public void J12_AddItemWithIdZeroTakesLastErrorFromTheEngine()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.DelayedPlayback.ListAddItem(0, "", 1000));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.DelayedPlayback.ListAddItem(1, "song.mp3", 1000));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J12_CountDurationAndRemoveAllClearAnEarlierError()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.DelayedPlayback.ListGetCount());
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.DelayedPlayback.ItemGetDuration(5));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.DelayedPlayback.ListRemoveAll();
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J13_SaveToMemoryStreamSizesTheStreamFromTheEngine()
+		{
+			MemoryStream ms = new MemoryStream(new byte[] { 1, 2, 3, 4 }, 0, 4, true, true);
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.VolumeAutomation.SaveToMemoryStream(0, ms));
+			Assert.Equal(0, ms.Length);
+		}
+
+		[Fact]
+		public void J13_PointCountAndEnabledReadEngineZeroAsValues()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.VolumeAutomation.PointGetCount(0));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.False(m_dj.VolumeAutomation.PointIsEnabled(0, "P1"));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J13_PointReachedMessageNamesThePointFromTheEngine()
+		{
+			VolumeAutomationPointReachedEventArgs args = null;
+			m_dj.VolumeAutomationPointReached += (sender, e) => args = e;
+			EngineWrites(" Fade in");
+			m_dj.Send(Msg.UM_VOLUME_POINT_REACHED, 1, 2500);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.StartsWith("Fade in", args.strVolumePointName);
+			Assert.Equal(0f, args.fPosition);
+		}
+
+		[Fact]
+		public void J14_BpmMessageGivesIntegerPartAndHundredths()
+		{
+			BPMAvailableEventArgs args = null;
+			m_dj.BPMAvailable += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_BMP_AVAILABLE, 1, 0x00320078);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.Equal(120.5f, args.fBPM);
+		}
+
+		[Fact]
+		public void J14_BeatCountAndPositionReadEngineZeroAsValues()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.BeatsDetectGetBeatsCount(0));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.BeatsDetectGetBeatPos(0, 3));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J15_PeakMessageIsScaledAgainst32768()
+		{
+			NormalizationPeakAvailableEventArgs args = null;
+			m_dj.NormalizationPeakAvailable += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_PEAK_AVAILABLE, 1, 16384);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.Equal(0.5f, args.fPeak);
+		}
+
+		[Fact]
+		public void J15_SilenceStateMessageReadsTheEngineEvent()
+		{
+			SilenceDetectionStateChangeEventArgs args = null;
+			m_dj.SilenceDetectionStateChange += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_SILENCE_DETECTION, 1, 7);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.False(args.bIsSilent);
+			Assert.Equal(0, args.nPositionInMs);
+		}
+
+		[Fact]
+		public void J15_AutoDetectionSetterReportsNoError()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SilenceDetectionOnPlayerLoadAutoSet(true, -40, -40));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J16_WaveAnalysisStopRaisesStopThenDone()
+		{
+			List<WaveAnalysisStopEventArgs> args = new List<WaveAnalysisStopEventArgs>();
+			m_dj.WaveAnalysisStop += (sender, e) => args.Add(e);
+			m_dj.WaveAnalysisDone += (sender, e) => args.Add(e);
+			m_dj.Send(Msg.UM_WAVE_ANALYSIS_STOP, 1, 3600);
+			Assert.Equal(2, args.Count);
+			Assert.IsNotType<WaveAnalysisDoneEventArgs>(args[0]);
+			Assert.IsType<WaveAnalysisDoneEventArgs>(args[1]);
+			Assert.All(args, e => Assert.Equal(1, e.nPlayerIndex));
+			Assert.All(args, e => Assert.Equal(3600, e.nTotalPeaksDetected));
+			Assert.All(args, e => Assert.Equal(0f, e.fPeakDurationInMs));
+		}
+
+		[Fact]
+		public void J16_WaveformMessageUnpacksSignedMinAndMax()
+		{
+			WaveformValueChangeEventArgs args = null;
+			m_dj.WaveformValueChange += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_WAVEFORM_CHANGE, 1, 0xFF9C0064);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.Equal(100, args.nPeakMin);
+			Assert.Equal(-100, args.nPeakMax);
+		}
+
+		[Fact]
+		public void J16_BitmapViewWidthReadsEngineZeroAsAWidth()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.DisplayWaveform.BitmapViewGetWidth(0, 0, 1000));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J17_SoundInfoGetFillsTheStringsFromTheSharedBuffer()
+		{
+			SoundInfo2 info = new SoundInfo2();
+			EngineWrites(" Blue");
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SoundInfoGet(0, ref info));
+			Assert.StartsWith("Blue", info.strMP3Tag1Title);
+			Assert.StartsWith("Blue", info.strWMACodecString);
+		}
+
+		[Fact]
+		public void J17_DurationAndTagAvailabilityReadEngineZeroAsValues()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.GetSoundFileDuration("song.mp3"));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(0, m_dj.IsTagAvailable(0, enumTagTypes.TAGTYPE_ID3V2));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J18_AnalyzeSoundFileReadsEngineZeroAsNoTags()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(enumTagAvailable.TAG_FLAG_NONE, m_dj.TagsReader.ALL_AnalyzeSoundFile("song.mp3"));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J18_PictureBitmapHandleIsTheEnginesValue()
+		{
+			IntPtr hBitmap = new IntPtr(77);
+			int nWidth = 640, nHeight = 480;
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.TagsReader.FLAC_PictureFrameBitmapGet(0, ref hBitmap, ref nWidth, ref nHeight, 0, 0));
+			Assert.Equal(IntPtr.Zero, hBitmap);
+			Assert.Equal(640, nWidth);
+		}
+
+		[Fact]
+		public void J19_LyricsMessageSetsLastErrorAndTheGetterClearsIt()
+		{
+			SoundLyricsAvailableEventArgs args = null;
+			m_dj.SoundLyricsAvailable += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_LYRICS_AVAIL, 1, (long)enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, args.nResult);
+			Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, m_dj.LastError);
+			m_dj.SoundLyricsGet(1);
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J19_EnhancedLinesTurnPoundSignsIntoSpaces()
+		{
+			int nPosition = 0, nDuration = 0;
+			EngineWrites("one£two");
+			Assert.StartsWith("one two", m_dj.LrcTimeTagsEnhGetAt(0, 0, ref nPosition, ref nDuration));
+			LrcLinePortionEventArgs args = null;
+			m_dj.LrcRealTimeLinePortion += (sender, e) => args = e;
+			EngineWrites("six£ten");
+			m_dj.Send(Msg.UM_LRC_REALTIME_PORTION_LINE, 1, 4);
+			Assert.Equal(4, args.nLineIndex);
+			Assert.StartsWith("six ten", args.strLine);
+		}
+
+		[Fact]
+		public void J19_LrcFileMessageOneMeansEnhanced()
+		{
+			LrcFileAvailableEventArgs args = null;
+			m_dj.LrcFileAvailable += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_LRC_FILE_AVAILABLE, 1, 1);
+			Assert.Equal(1, args.nPlayerIndex);
+			Assert.True(args.bIsEnhanced);
+		}
+
+		[Fact]
+		public void J20_RecognizerDoneMessageCarriesSessionAndResult()
+		{
+			SoundRecognizerDoneEventArgs args = null;
+			m_dj.SoundRecognizerDone += (sender, e) => args = e;
+			m_dj.Send(Msg.UM_SOUND_RECOGNIZE_DONE, 7, 1);
+			Assert.Equal(7, args.nSessionUniqueId);
+			Assert.True(args.bResult);
+			Assert.Equal((enumErrorCodes)1, args.nResult);
+		}
+
+		[Fact]
+		public void J20_ResultCountIsWidenedFromTheEnginesShort()
+		{
+			int nCount = 5;
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SoundRecognizer.ResultsCountGet(7, ref nCount));
+			Assert.Equal(0, nCount);
+		}
+
+		[Fact]
+		public void J21_VuMeterWithoutAWindowIsRefusedAndLastErrorKept()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, m_dj.DisplayVUMeter.Create(0, IntPtr.Zero));
+			Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, m_dj.LastError);
+		}
+
+		[Fact]
+		public void J22_SpectrumIsCreatedWithoutATargetWindow()
+		{
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.DisplaySpectrum.Create(0, IntPtr.Zero));
+		}
+
+		[Fact]
+		public void J22_SpectrumEnhSettingsAreConvertedFromTheEngineBlock()
+		{
+			SPECTR_ENH_GENERAL_SETTINGS settings = new SPECTR_ENH_GENERAL_SETTINGS();
+			settings.bAppearance3d = true;
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.DisplaySpectrumEnh.SettingsGeneralGet(0, ref settings));
+			Assert.False(settings.bAppearance3d);
+			Assert.Equal(Color.FromArgb(255, 0, 0, 0), settings.colorBackground);
+		}
+
+		[Fact]
+		public void J22_GraphicBarCreateHandsBackTheEnginesZeroHandle()
+		{
+			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			Assert.Equal(IntPtr.Zero, m_dj.GraphicBarsManager.Create(m_dj.FindForm().Handle, 0, 0, 20, 100));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+		}
+	}
+}
