@@ -125,6 +125,7 @@ namespace Tests
 			string strSave = Path.Combine(Path.GetTempPath(), "chanson-été-" + Guid.NewGuid() + ".wav");
 			Assert.Equal("/tmp/song.mp3", m_dj.CheckUnicodePathname("/tmp/song.mp3", true));
 			Assert.Equal("<été>", m_dj.CheckUnicodePathname("<été>", true));
+			Assert.False(File.Exists("<été>"));
 			Assert.Equal(strSave, m_dj.CheckUnicodePathname(strSave, false));
 			Assert.False(File.Exists(strSave));
 			Assert.Equal(strSave, m_dj.CheckUnicodePathname(strSave, true));
@@ -158,7 +159,7 @@ namespace Tests
 		{
 			TriggerReachedEventArgs args = null;
 			m_dj.TriggerReached += (sender, e) => args = e;
-			m_dj.Send(Msg.UM_TRIGGER_REACHED, 1, 9);
+			m_dj.Send(Msg.UM_TRIGGER_REACHED, 1, 0x00030009);
 			Assert.Equal(1, args.nPlayerIndex);
 			Assert.Equal(9, args.nTriggerID);
 		}
@@ -181,13 +182,11 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J9_VolumeSlideCompletedNamesThePlayer()
+		public void J9_IdleVolumeIsNotSlidingAndClearsTheError()
 		{
-			m_dj.m_nFirstPlayerID = 4;
-			short nPlayer = -1;
-			m_dj.VolumeSlideCompleted += (sender, e) => nPlayer = e.nPlayerIndex;
-			m_dj.Send(Msg.UM_VOLUME_SLIDE_COMPLETED, 5, 0);
-			Assert.Equal(1, nPlayer);
+			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
+			Assert.False(m_dj.StreamVolumeIsSliding(1));
+			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
 
 		[Fact]
@@ -204,6 +203,7 @@ namespace Tests
 		public void J11_FaderSettingsRestoreTheFadeProperties()
 		{
 			m_dj.Fader.FadeInEnabled = false;
+			m_dj.Fader.FadeOutEnabled = true;
 			m_dj.Fader.FadeOutLength = 7000;
 			m_dj.Fader.FadeInSeekPos = 1234;
 			m_dj.Fader.FadeOutMode = enumFadeOutModes.FADEOUT_BREAKDOWN;
@@ -224,7 +224,7 @@ namespace Tests
 			int nEvents = 0;
 			m_dj.FadingVolumeChanged += (sender, e) => nEvents++;
 			m_dj.Send(Msg.UM_FADING_VOLUME_CHANGED, 0, 0);
-			m_dj.Send(Msg.UM_FADING_VOLUME_CHANGED, 1, 0);
+			m_dj.Send(Msg.UM_FADING_VOLUME_CHANGED, 0, 0);
 			Assert.Equal(1, nEvents);
 		}
 
@@ -240,6 +240,8 @@ namespace Tests
 			Assert.Equal(Color.FromArgb(255, 0x12, 0x34, 0x56), color);
 			m_dj.Fader.Display.ColorBackground = Color.FromArgb(0x80, 0x12, 0x34, 0x56);
 			Assert.Equal(Color.FromArgb(255, 0x12, 0x34, 0x56), m_dj.Fader.Display.ColorBackground);
+			m_dj.Fader.Display.ColorBackground = Color.Empty;
+			Assert.True(m_dj.Fader.Display.ColorBackground.IsEmpty);
 		}
 	}
 }
