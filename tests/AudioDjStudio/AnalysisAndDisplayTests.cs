@@ -10,25 +10,13 @@ namespace Tests
 {
 	public class AnalysisAndDisplayTests : DjTest
 	{
-		// Leaves an error behind, as the engine does with UM_SET_LAST_ERROR.
-		private void SetError(enumErrorCodes nError)
-		{
-			m_dj.Send(Msg.UM_SET_LAST_ERROR, 0, (long)nError);
-		}
-
-		// Writes text into the shared buffer, as the engine does before it returns 0.
-		private void EngineWrites(string strText)
-		{
-			strText.CopyTo(0, m_dj.szBuffer, 0, strText.Length);
-		}
-
 		[Fact]
 		public void J12_AddItemWithIdZeroTakesLastErrorFromTheEngine()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DelayedPlayback.ListAddItem(0, "", 1000));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DelayedPlayback.ListAddItem(1, "song.mp3", 1000));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -36,13 +24,13 @@ namespace Tests
 		[Fact]
 		public void J12_CountDurationAndRemoveAllClearAnEarlierError()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DelayedPlayback.ListGetCount());
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DelayedPlayback.ItemGetDuration(5));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			m_dj.DelayedPlayback.ListRemoveAll();
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -58,10 +46,10 @@ namespace Tests
 		[Fact]
 		public void J13_PointCountAndEnabledReadEngineZeroAsValues()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.VolumeAutomation.PointGetCount(0));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.False(m_dj.VolumeAutomation.PointIsEnabled(0, "P1"));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -71,7 +59,7 @@ namespace Tests
 		{
 			VolumeAutomationPointReachedEventArgs args = null;
 			m_dj.VolumeAutomationPointReached += (sender, e) => args = e;
-			EngineWrites(" Fade in");
+			m_dj.EngineWrites(" Fade in");
 			m_dj.Send(Msg.UM_VOLUME_POINT_REACHED, 1, 2500);
 			Assert.Equal(1, args.nPlayerIndex);
 			Assert.StartsWith("Fade in", args.strVolumePointName);
@@ -91,10 +79,10 @@ namespace Tests
 		[Fact]
 		public void J14_BeatCountAndPositionReadEngineZeroAsValues()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.BeatsDetectGetBeatsCount(0));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.BeatsDetectGetBeatPos(0, 3));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -123,7 +111,7 @@ namespace Tests
 		[Fact]
 		public void J15_AutoDetectionSetterReportsNoError()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SilenceDetectionOnPlayerLoadAutoSet(true, -40, -40));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -157,7 +145,7 @@ namespace Tests
 		[Fact]
 		public void J16_BitmapViewWidthReadsEngineZeroAsAWidth()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DisplayWaveform.BitmapViewGetWidth(0, 0, 1000));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -166,7 +154,7 @@ namespace Tests
 		public void J17_SoundInfoGetFillsTheStringsFromTheSharedBuffer()
 		{
 			SoundInfo2 info = new SoundInfo2();
-			EngineWrites(" Blue");
+			m_dj.EngineWrites(" Blue");
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SoundInfoGet(0, ref info));
 			Assert.StartsWith("Blue", info.strMP3Tag1Title);
 			Assert.StartsWith("Blue", info.strWMACodecString);
@@ -175,10 +163,10 @@ namespace Tests
 		[Fact]
 		public void J17_DurationAndTagAvailabilityReadEngineZeroAsValues()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.GetSoundFileDuration("song.mp3"));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.IsTagAvailable(0, enumTagTypes.TAGTYPE_ID3V2));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -186,7 +174,7 @@ namespace Tests
 		[Fact]
 		public void J18_AnalyzeSoundFileReadsEngineZeroAsNoTags()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(enumTagAvailable.TAG_FLAG_NONE, m_dj.TagsReader.ALL_AnalyzeSoundFile("song.mp3"));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -218,11 +206,11 @@ namespace Tests
 		public void J19_EnhancedLinesTurnPoundSignsIntoSpaces()
 		{
 			int nPosition = 0, nDuration = 0;
-			EngineWrites("one£two");
+			m_dj.EngineWrites("one£two");
 			Assert.StartsWith("one two", m_dj.LrcTimeTagsEnhGetAt(0, 0, ref nPosition, ref nDuration));
 			LrcLinePortionEventArgs args = null;
 			m_dj.LrcRealTimeLinePortion += (sender, e) => args = e;
-			EngineWrites("six£ten");
+			m_dj.EngineWrites("six£ten");
 			m_dj.Send(Msg.UM_LRC_REALTIME_PORTION_LINE, 1, 4);
 			Assert.Equal(4, args.nLineIndex);
 			Assert.StartsWith("six ten", args.strLine);
@@ -260,7 +248,7 @@ namespace Tests
 		[Fact]
 		public void J21_VuMeterWithoutAWindowIsRefusedAndLastErrorKept()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, m_dj.DisplayVUMeter.Create(0, IntPtr.Zero));
 			Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, m_dj.LastError);
 		}
@@ -284,7 +272,7 @@ namespace Tests
 		[Fact]
 		public void J22_GraphicBarCreateHandsBackTheEnginesZeroHandle()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(IntPtr.Zero, m_dj.GraphicBarsManager.Create(m_dj.FindForm().Handle, 0, 0, 20, 100));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}

@@ -27,6 +27,18 @@ namespace Tests
 			Message m = Message.Create(Handle, (int)nMsg, new IntPtr(nWParam), new IntPtr(nLParam));
 			WndProc(ref m);
 		}
+
+		// Leaves an error behind, as the engine does with UM_SET_LAST_ERROR.
+		internal void SetError(AudioDjStudio.enumErrorCodes nError)
+		{
+			Send(DjMessages.UM_SET_LAST_ERROR, 0, (long)nError);
+		}
+
+		// Writes text into the shared buffer, as the engine does before it returns 0.
+		internal void EngineWrites(string strText)
+		{
+			strText.CopyTo(0, szBuffer, 0, strText.Length);
+		}
 	}
 
 	/// <summary>

@@ -186,7 +186,7 @@ namespace Tests
 		public void J42_EntryNameIsReadFromItsOwnBuffer()
 		{
 			bool bIsDirectory = false;
-			"stale".CopyTo(0, m_dj.szBuffer, 0, 5);
+			m_dj.EngineWrites("stale");
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.DoesNotContain("stale", m_dj.ZIP.EntryNameGet(0, ref bIsDirectory));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);

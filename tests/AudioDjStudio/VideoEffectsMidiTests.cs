@@ -16,12 +16,6 @@ namespace Tests
 	/// </summary>
 	public class VideoEffectsTests : DjTest
 	{
-		// Leaves an error behind, as the engine does with UM_SET_LAST_ERROR.
-		private void SetError(enumErrorCodes nError)
-		{
-			m_dj.Send(Msg.UM_SET_LAST_ERROR, 0, (long)nError);
-		}
-
 		[Fact]
 		public void J23_TracksBoardItemMessagesUnpackTheirLParamWords()
 		{
@@ -69,7 +63,7 @@ namespace Tests
 		[Fact]
 		public void J25_OsdItemIdZeroTakesLastErrorFromTheEngine()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DisplayVideoPlayer.OSDItemRectangleAdd(0, 0, 0, 0.5f, 0.5f, 255, 1, true, Color.Red));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -77,7 +71,7 @@ namespace Tests
 		[Fact]
 		public void J26_MixerIdZeroTakesLastErrorFromTheEngine()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_WINDOW);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_WINDOW);
 			Assert.Equal(0, m_dj.DisplayVideoMixer.Create(m_dj.Handle, 0, 0, 320, 240, Color.Black));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -94,10 +88,10 @@ namespace Tests
 		public void J27_AnswerZeroReadsAsNotAppliedAndClearsTheError()
 		{
 			bool bApplied = true;
-			SetError(enumErrorCodes.ERR_DMOFX_UNAVAILABLE);
+			m_dj.SetError(enumErrorCodes.ERR_DMOFX_UNAVAILABLE);
 			Assert.False(m_dj.GetDirectXEffect(0, enumDirectXEffects.DX_ECHO));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_DMOFX_UNAVAILABLE);
+			m_dj.SetError(enumErrorCodes.ERR_DMOFX_UNAVAILABLE);
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.Effects.DirectXEffectIsApplied(0, enumDirectXEffects.DX_ECHO, ref bApplied));
 			Assert.False(bApplied);
 		}

@@ -12,16 +12,10 @@ namespace Tests
 	/// </summary>
 	public class VstComposerMidiTests : DjTest
 	{
-		// Leaves an error behind, as the engine does with UM_SET_LAST_ERROR.
-		private void SetError(enumErrorCodes nError)
-		{
-			m_dj.Send(Msg.UM_SET_LAST_ERROR, 0, (long)nError);
-		}
-
 		[Fact]
 		public void J29_VstIdZeroTakesLastErrorFromTheEngine()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.VST.EffectLoad(0, "reverb.dll", true));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -55,8 +49,8 @@ namespace Tests
 		[Fact]
 		public void J30_VoiceAttributeIsReadFromTheSharedBuffer()
 		{
-			"Anna".CopyTo(0, m_dj.szBuffer, 0, 4);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.EngineWrites("Anna");
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.StartsWith("Anna", m_dj.SoundGenerator.SpeechVoiceAttributeGet(0, enumSapiVoiceAttributes.SAPI_VOICE_ATTRIBUTE_NAME));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -66,10 +60,10 @@ namespace Tests
 		{
 			int nTone = 0, nSilence = 0, nFadeIn = 0, nFadeOut = 0;
 			bool bIsFile = false;
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal("", m_dj.SoundGenerator.StreamElementDtmfStringGet(0, 3, ref nTone, ref nSilence, ref nFadeIn, ref nFadeOut));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal("", m_dj.SoundGenerator.StreamElementSpeechTextGet(0, 3, ref bIsFile));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
@@ -89,7 +83,7 @@ namespace Tests
 		[Fact]
 		public void J32_SoundFontIdZeroTakesLastErrorFromTheEngine()
 		{
-			SetError(enumErrorCodes.ERR_INVALID_FILE);
+			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.MIDI.SoundFontInit("piano.sf2"));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
 		}
