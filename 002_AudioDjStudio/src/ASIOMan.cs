@@ -79,9 +79,9 @@ namespace AudioDjStudio
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 
-                // The whole buffer becomes the string and Trim removes surrounding whitespace; on
-                // failure an empty string is returned and only m_errorLast tells why.
-                strDevice = new string(m_djStudio.szBuffer);
+                // The text up to the first null becomes the string and Trim removes surrounding
+                // whitespace; on failure an empty string is returned and only m_errorLast tells why.
+                strDevice = new string(m_djStudio.szBuffer).Split('\0')[0];
                 return strDevice.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nResult; // error number  
