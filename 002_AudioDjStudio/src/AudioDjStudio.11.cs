@@ -555,10 +555,12 @@ namespace AudioDjStudio
             if (rErrorCode == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The whole shared buffer becomes the string regardless of the length written back
-                // in nBufferLen, so Trim only strips surrounding whitespace; any characters left
-                // from an earlier, longer result stay in the returned text.
+                // The shared buffer is cut at the first terminator, so characters left from an
+                // earlier, longer result are not part of the returned text.
                 String strInfo = new String(m_djStudio.szBuffer);
+                int nTerminator = strInfo.IndexOf('\0');
+                if (nTerminator >= 0)
+                    strInfo = strInfo.Substring(0, nTerminator);
                 return strInfo.Trim();
             }
             m_djStudio.m_errorLast = rErrorCode;
