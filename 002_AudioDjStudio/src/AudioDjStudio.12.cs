@@ -719,9 +719,12 @@ namespace AudioDjStudio
 			if ( rc == 0L )
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				// The whole shared buffer is turned into a string, not just the returned length,
+				// The shared buffer is turned into a string and cut at the first null character,
 				// and Trim only strips whitespace.
 				string tmp = new string( m_djStudio.szBuffer );
+				int nNullPos = tmp.IndexOf( '\0' );
+				if ( nNullPos >= 0 )
+					tmp = tmp.Substring( 0, nNullPos );
 				return tmp.Trim();
 			}
 			else
