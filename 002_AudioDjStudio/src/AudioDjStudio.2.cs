@@ -286,9 +286,9 @@ namespace AudioDjStudio {
                     {
                         // The ID3v1 analysis is done before DownloadComplete is raised, so it has
                         // already run when handlers see the event.
-                        if (DJ.IsTagAvailable(ed.nPlayerIndex, 0) > 0U)
+                        if (DJ.IsTagAvailable(nP1, 0) > 0U)
                         {
-                            DJ.AnalizeId3v1Tag(ed.nPlayerIndex);
+                            DJ.AnalizeId3v1Tag(nP1);
                         }
 
                         if (DownloadComplete != null)                        
