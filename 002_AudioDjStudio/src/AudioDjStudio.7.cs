@@ -284,10 +284,10 @@ namespace AudioDjStudio
 		public	bool			IsFromInternet(short nPlayerIndex)
 		{
 			uint res = DJ.IsFromInternet((short)(m_nFirstPlayerID + nPlayerIndex));
-			if (0 <= res)
+			if (0 <= (int)res)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				return true;
+				return res != 0;
 			}
 			m_errorLast = (enumErrorCodes)res;
 			return false;
@@ -297,10 +297,10 @@ namespace AudioDjStudio
 		public	bool			IsShoutcast(short nPlayerIndex)
 		{
 			uint res = DJ.IsShoutcast((short)(m_nFirstPlayerID + nPlayerIndex));
-			if (0 <= res)
+			if (0 <= (int)res)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				return true;
+				return res != 0;
 			}
 			m_errorLast = (enumErrorCodes)res;
 			return false;

@@ -169,6 +169,8 @@ namespace Tests
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.IsTagAvailable(0, enumTagTypes.TAGTYPE_ID3V2));
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LastError);
+			Assert.False(m_dj.IsFromInternet(0));
+			Assert.False(m_dj.IsShoutcast(0));
 		}
 
 		[Fact]
