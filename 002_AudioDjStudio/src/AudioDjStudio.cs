@@ -464,7 +464,7 @@ namespace AudioDjStudio
 				return false ;
 			}
 
-			e.strText = new string(strText);
+			e.strText = new string(strText).TrimEnd('\0');
 			// Only leading and trailing '@' characters are removed. Any '@' inside the text is
 			// kept.
 			e.strText = e.strText.TrimStart('@');
