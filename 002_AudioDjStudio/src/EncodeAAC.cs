@@ -105,11 +105,10 @@ namespace AudioDjStudio
             if (nResult == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The string keeps all 1024 characters; Trim removes trailing '\0' padding as well
-                // as spaces, because .NET treats '\0' as white space only in some runtimes, so any
-                // padding Trim keeps stays in the result.
+                // The string keeps all 1024 characters; the trailing '\0' padding is removed first,
+                // then Trim strips the surrounding white space.
                 string strFinalResult = new string(strTemp);
-                return strFinalResult.Trim();
+                return strFinalResult.TrimEnd('\0').Trim();
             }
             // On failure the error is stored and an empty string is returned, so "" means the call
             // failed.
