@@ -161,10 +161,10 @@ namespace AudioDjStudio
             if (nRes == (short)0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                // The string is built from the whole 1024-char array and then trimmed, so its
-                // length depends on what Trim removes.
+                // The string is built from the whole 1024-char array, cut at the first NUL and
+                // then trimmed.
                 string strValue1 = new string(strValue);
-                return strValue1.Trim();
+                return strValue1.Split('\0')[0].Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
