@@ -362,9 +362,12 @@ namespace AudioDjStudio
             if (nErrorLast == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The whole shared buffer is converted, so text left over from earlier, longer
-                // results can follow the terminator. Trim removes only whitespace.
+                // The shared buffer is converted up to the first terminator, so padding and text
+                // left over from earlier, longer results are dropped. Trim removes only whitespace.
                 String strReturn = new string(m_djStudio.szBuffer);
+                int nTerminator = strReturn.IndexOf('\0');
+                if (nTerminator >= 0)
+                    strReturn = strReturn.Substring(0, nTerminator);
                 return strReturn.Trim();
             }
             else
