@@ -177,11 +177,11 @@ namespace AudioDjStudio
             if (rdoInt == 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The string is built from all 255 characters; Trim then strips surrounding
-                // whitespace and any trailing null characters, so a short value comes back without
-                // padding.
+                // The string is built from all 255 characters; the trailing null characters are
+                // dropped and Trim then strips surrounding whitespace, so a short value comes back
+                // without padding.
                 string rdo = new string(charArray);
-                return rdo.Trim();
+                return rdo.TrimEnd('\0').Trim();
             }
             else
             {
