@@ -284,9 +284,11 @@ namespace AudioDjStudio
 			if (nRet == (short) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				// Every character of the buffer is copied, and Trim only removes whitespace. A
-				// name followed by null characters keeps them, because nulls are not whitespace.
+				// Every character of the buffer is copied, then cut at the first null character,
+				// because Trim only removes whitespace and nulls are not whitespace.
 				string strPointName = new string(m_djStudio.szBuffer);
+				int nNullPos = strPointName.IndexOf('\0');
+				if (nNullPos >= 0) strPointName = strPointName.Substring(0, nNullPos);
 				return strPointName.Trim();
 			}
 
