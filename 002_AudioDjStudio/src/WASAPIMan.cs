@@ -58,9 +58,9 @@ namespace AudioDjStudio
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The whole buffer becomes the string, including unused trailing characters;
-                // Trim() removes trailing whitespace and NUL ('\0') characters.
+                // TrimEnd('\0') drops trailing NUL ('\0') characters, then Trim() removes whitespace.
                 string strDevDesc = new string(ptrStringDesc);
-                return strDevDesc.Trim();
+                return strDevDesc.TrimEnd('\0').Trim();
             }
             else
             {
