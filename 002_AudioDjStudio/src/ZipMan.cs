@@ -71,10 +71,10 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				// The buffer is converted in full, so Trim() is what removes the padding after the
-				// name. An empty result together with an error in m_errorLast means the call
-				// failed.
-				String str = new String(szBuffer);
+				// The buffer is cut at the first null character, and Trim() removes any spaces
+				// around the name. An empty result together with an error in m_errorLast means
+				// the call failed.
+				String str = new String(szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
