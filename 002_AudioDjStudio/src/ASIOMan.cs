@@ -203,7 +203,7 @@ namespace AudioDjStudio
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 
-                strDevice = new string(m_djStudio.szBuffer);
+                strDevice = new string(m_djStudio.szBuffer).Split('\0')[0];
                 return strDevice.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nResult; // error number  
@@ -504,7 +504,7 @@ namespace AudioDjStudio
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 
-                strDevice = new string(m_djStudio.szBuffer);
+                strDevice = new string(m_djStudio.szBuffer).Split('\0')[0];
                 return strDevice.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nResult; // error number  

@@ -592,7 +592,7 @@ namespace AudioDjStudio
             if (rErrorCode == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                String strInfo = new String(m_djStudio.szBuffer);
+                String strInfo = new String(m_djStudio.szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             m_djStudio.m_errorLast = rErrorCode;
@@ -622,7 +622,7 @@ namespace AudioDjStudio
             if (rErrorCode == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                String strInfo = new String(m_djStudio.szBuffer);
+                String strInfo = new String(m_djStudio.szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             m_djStudio.m_errorLast = rErrorCode;
@@ -652,7 +652,7 @@ namespace AudioDjStudio
             if (rErrorCode == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                String strInfo = new String(m_djStudio.szBuffer);
+                String strInfo = new String(m_djStudio.szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             m_djStudio.m_errorLast = rErrorCode;

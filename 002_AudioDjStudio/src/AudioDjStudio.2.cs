@@ -383,7 +383,7 @@ namespace AudioDjStudio {
                         short nP = (short)nWParam;
                         // Get Item URL
                         DJ.GetInternetStreamFromPlaylist(nP, nItemIndex, szBuffer, (uint)20480);
-                        ev.strItemURL = new string(szBuffer);
+                        ev.strItemURL = new string(szBuffer).Split('\0')[0];
                         ev.strItemURL = ev.strItemURL.Trim();
 
                         if (StreamLoadedFromInetPlaylist != null)                        
@@ -433,7 +433,7 @@ namespace AudioDjStudio {
                         // The tag lookup uses that engine player number, not the control-relative
                         // index in the event.
                         DJ.PlaylistItemGetTagDotNet(nParam, evex.nItemIndex, szBuffer, (uint)20480);
-                        evex.strTag = new string(szBuffer);
+                        evex.strTag = new string(szBuffer).Split('\0')[0];
                         evex.strTag = evex.strTag.Trim();
 
                         if (PlaylistSoundLoaded != null)                        
@@ -1327,7 +1327,7 @@ namespace AudioDjStudio {
                         // lParam is a position used to find the cue point's name. The event's
                         // position is then read back from the engine by that name.
                         DJ.CuePointsGetNameByPos(nParam, nP, szBuffer, (uint)20480);
-                        ev.strCuePointName = new string(szBuffer);
+                        ev.strCuePointName = new string(szBuffer).Split('\0')[0];
                         ev.strCuePointName = ev.strCuePointName.Trim();
                         ev.nPosition = DJ.CuePointsGetPos(nParam, ev.strCuePointName);
 
@@ -1373,7 +1373,7 @@ namespace AudioDjStudio {
                         short nSound = (short)nWParam;
 
                         DJ.LrcFileTimeTagsGetAt(nSound, ev.nLineIndex, szBuffer, (uint)20480, ref ev.nPosition);
-                        ev.strLine = new string(szBuffer);
+                        ev.strLine = new string(szBuffer).Split('\0')[0];
                         ev.strLine = ev.strLine.Trim();
 
                         if (LrcAdvanceTimeLineFull != null)
@@ -1395,7 +1395,7 @@ namespace AudioDjStudio {
                         short nSound = (short)nWParam;
 
                         DJ.LrcFileTimeTagsGetAt(nSound, ev.nLineIndex, szBuffer, (uint)20480, ref ev.nPosition);
-                        ev.strLine = new string(szBuffer);
+                        ev.strLine = new string(szBuffer).Split('\0')[0];
                         ev.strLine = ev.strLine.Trim();
 
                         if (LrcRealTimeLineFull != null)
@@ -1419,7 +1419,7 @@ namespace AudioDjStudio {
                         // Enhanced tags also return the duration of the line portion.
                         DJ.LrcFileTimeEnhancedTagsGetAt(nSound, ev.nLineIndex, szBuffer, (uint)20480, ref ev.nPosition,
                             ref ev.nDuration);
-                        ev.strLine = new string(szBuffer);
+                        ev.strLine = new string(szBuffer).Split('\0')[0];
                         ev.strLine = ev.strLine.Trim();
                         // The replacement runs after Trim, so a code-163 character at either end
                         // leaves a space that stays in the string.
@@ -1576,7 +1576,7 @@ namespace AudioDjStudio {
                         // lParam is a position used to look up the volume point's name; the
                         // point's parameters are then fetched by that name.
                         DJ.VolumePointsGetNameByPos(nParam, nP, szBuffer, (uint)20480);
-                        ev.strVolumePointName = new string(szBuffer);
+                        ev.strVolumePointName = new string(szBuffer).Split('\0')[0];
                         ev.strVolumePointName = ev.strVolumePointName.Trim();
 
                         float fOrPos = 0.0F;
@@ -1680,7 +1680,7 @@ namespace AudioDjStudio {
                         else
                             ev.bConnected = false;
                         DJ.CastingWmaLastIP(ev.nCastingUniqueId, ev.bConnected, szBuffer, (uint)20480);
-                        string strx = new string(szBuffer);
+                        string strx = new string(szBuffer).Split('\0')[0];
                         ev.strIp = strx.Trim();
 
                         if (WmaNetworkClientConnect != null)
@@ -2416,10 +2416,10 @@ namespace AudioDjStudio {
                         DownloaderSessionPathnameEventArgs evx = new DownloaderSessionPathnameEventArgs();
                         evx.nUniqueId = nWParam;
                         // The length is passed by ref, but its value after the call is not read.
-                        // The string is built from the whole buffer.
+                        // The string ends at the first NUL in the buffer.
                         int iReallyWriteableLen = 20480;
                         DJ.DownloaderSessionPathnameGet(evx.nUniqueId, szBuffer, ref iReallyWriteableLen);
-                        evx.strPathname = new string(szBuffer);
+                        evx.strPathname = new string(szBuffer).Split('\0')[0];
                         evx.strPathname = evx.strPathname.Trim();
 
                         if (DownloaderSessionPathname != null)

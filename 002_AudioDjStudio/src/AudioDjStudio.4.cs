@@ -755,7 +755,7 @@ namespace AudioDjStudio {
             uint tmpdwRetVal = this.DJ.GetFormattedSoundDurationForMix(((short)((this.m_nFirstPlayerID + nPlayerIndex))), this.szBuffer, 20480);
             if ((tmpdwRetVal == 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string tmpszRetVal = new string(this.szBuffer);
+                string tmpszRetVal = new string(this.szBuffer).Split('\0')[0];
                 return tmpszRetVal.Trim();
             }
             else {
@@ -774,7 +774,7 @@ namespace AudioDjStudio {
             uint tmpdwRetVal = this.DJ.GetFormattedSoundOriginalDuration(((short)((this.m_nFirstPlayerID + nPlayerIndex))), this.szBuffer, 20480);
             if ((tmpdwRetVal == 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string tmpszRetVal = new string(this.szBuffer);
+                string tmpszRetVal = new string(this.szBuffer).Split('\0')[0];
                 return tmpszRetVal.Trim();
             }
             else {
@@ -796,7 +796,7 @@ namespace AudioDjStudio {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // Only the first 100 characters of szBuffer become the string, so longer output is
                 // cut at 100.
-                string tmpszRetVal = new string(this.szBuffer, 0, 100);
+                string tmpszRetVal = new string(this.szBuffer, 0, 100).Split('\0')[0];
                 return tmpszRetVal.Trim();
             }
             else {
@@ -818,7 +818,7 @@ namespace AudioDjStudio {
             if ((tmpdwRetVal == 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // Read is limited to 100 characters, as in GetFormattedTime.
-                string tmpszRetVal = new string(this.szBuffer, 0, 100);
+                string tmpszRetVal = new string(this.szBuffer, 0, 100).Split('\0')[0];
                 return tmpszRetVal.Trim();
             }
             else {
@@ -912,7 +912,7 @@ namespace AudioDjStudio {
             uint tmpdwRetVal = this.DJ.GetCurrentPosString(((short)((this.m_nFirstPlayerID + nPlayerIndex))), bShowHour, bShowMs, this.szBuffer, 20480);
             if ((tmpdwRetVal == 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string tmpszRetVal = new string(this.szBuffer, 0, 100);
+                string tmpszRetVal = new string(this.szBuffer, 0, 100).Split('\0')[0];
                 return tmpszRetVal.Trim();
             }
             else {

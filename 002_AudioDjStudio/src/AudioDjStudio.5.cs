@@ -203,9 +203,9 @@ namespace AudioDjStudio
 			if (nError == 0) // no error
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				// The string is built from the whole buffer, not from a length returned by the
+				// The string ends at the first NUL in the buffer, not at a length returned by the
 				// engine.
-				string str = new string(szBuffer);
+				string str = new string(szBuffer).Split('\0')[0];
 				return str.Trim();
 			}
 			else
@@ -223,7 +223,7 @@ namespace AudioDjStudio
 			if (nError == 0) // no error
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string str = new string(szBuffer);
+				string str = new string(szBuffer).Split('\0')[0];
 				return str.Trim();
 			}
 			else
@@ -324,7 +324,7 @@ namespace AudioDjStudio
 			if (nError == 0) // no error
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string str = new string(szBuffer);
+				string str = new string(szBuffer).Split('\0')[0];
 				return str.Trim();
 			}
 			else
@@ -379,7 +379,7 @@ namespace AudioDjStudio
 			if (nError == 0) // no error
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string str = new string(szBuffer);
+				string str = new string(szBuffer).Split('\0')[0];
 				return str.Trim();
 			}
 			else

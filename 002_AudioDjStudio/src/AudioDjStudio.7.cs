@@ -271,7 +271,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			// Any non-zero result is kept as the error code, and the caller gets an empty string,
@@ -384,39 +384,39 @@ namespace AudioDjStudio
 			// Each string field reuses szBuffer. It is copied and trimmed before the next call
 			// overwrites the buffer, so the order of these blocks does not matter.
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiWavListInfo, szBuffer, 20480u);
-			info.strWAVTagString = new string(szBuffer);
+			info.strWAVTagString = new string(szBuffer).Split('\0')[0];
 			info.strWAVTagString = info.strWAVTagString.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Album, szBuffer, 20480u);
-			info.strMP3Tag1Album = new string(szBuffer);
+			info.strMP3Tag1Album = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Album = info.strMP3Tag1Album.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Artist, szBuffer, 20480u);
-			info.strMP3Tag1Artist = new string(szBuffer);
+			info.strMP3Tag1Artist = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Artist = info.strMP3Tag1Artist.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Comment, szBuffer, 20480u);
-			info.strMP3Tag1Comment = new string(szBuffer);
+			info.strMP3Tag1Comment = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Comment = info.strMP3Tag1Comment.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1GenreId, szBuffer, 20480u);
-			info.strMP3Tag1GenreCode = new string(szBuffer);
+			info.strMP3Tag1GenreCode = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1GenreCode = info.strMP3Tag1GenreCode.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Genre, szBuffer, 20480u);
-			info.strMP3Tag1GenreString = new string(szBuffer);
+			info.strMP3Tag1GenreString = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1GenreString = info.strMP3Tag1GenreString.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Title, szBuffer, 20480u);
-			info.strMP3Tag1Title = new string(szBuffer);
+			info.strMP3Tag1Title = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Title = info.strMP3Tag1Title.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Track, szBuffer, 20480u);
-			info.strMP3Tag1Track = new string(szBuffer);
+			info.strMP3Tag1Track = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Track = info.strMP3Tag1Track.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Year, szBuffer, 20480u);
-			info.strMP3Tag1Year = new string(szBuffer);
+			info.strMP3Tag1Year = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Year = info.strMP3Tag1Year.Trim();
 
 			// m_errorLast is still ERR_NOERROR from the analysis step, so it matches this return
@@ -449,44 +449,44 @@ namespace AudioDjStudio
 			info.nMP3TagVersion = (enumTagId3Versions)DJ.GetFileNumericInfo((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiTagID3Version);
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiWavListInfo, szBuffer, 20480u);
-			info.strWAVTagString = new string(szBuffer);
+			info.strWAVTagString = new string(szBuffer).Split('\0')[0];
 			info.strWAVTagString = info.strWAVTagString.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Album, szBuffer, 20480u);
-			info.strMP3Tag1Album = new string(szBuffer);
+			info.strMP3Tag1Album = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Album = info.strMP3Tag1Album.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Artist, szBuffer, 20480u);
-			info.strMP3Tag1Artist = new string(szBuffer);
+			info.strMP3Tag1Artist = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Artist = info.strMP3Tag1Artist.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Comment, szBuffer, 20480u);
-			info.strMP3Tag1Comment = new string(szBuffer);
+			info.strMP3Tag1Comment = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Comment = info.strMP3Tag1Comment.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1GenreId, szBuffer, 20480u);
-			info.strMP3Tag1GenreCode = new string(szBuffer);
+			info.strMP3Tag1GenreCode = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1GenreCode = info.strMP3Tag1GenreCode.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Genre, szBuffer, 20480u);
-			info.strMP3Tag1GenreString = new string(szBuffer);
+			info.strMP3Tag1GenreString = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1GenreString = info.strMP3Tag1GenreString.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Title, szBuffer, 20480u);
-			info.strMP3Tag1Title = new string(szBuffer);
+			info.strMP3Tag1Title = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Title = info.strMP3Tag1Title.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Track, szBuffer, 20480u);
-			info.strMP3Tag1Track = new string(szBuffer);
+			info.strMP3Tag1Track = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Track = info.strMP3Tag1Track.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Year, szBuffer, 20480u);
-			info.strMP3Tag1Year = new string(szBuffer);
+			info.strMP3Tag1Year = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Year = info.strMP3Tag1Year.Trim();
 
 			// Only the SoundInfo2 forms fill the WMA codec string. SoundInfo has no such field.
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiWMACodecString, szBuffer, 20480u);
-			info.strWMACodecString = new string(szBuffer);
+			info.strWMACodecString = new string(szBuffer).Split('\0')[0];
 			info.strWMACodecString = info.strWMACodecString.Trim();
 
 
@@ -527,43 +527,43 @@ namespace AudioDjStudio
 			info.nMP3TagVersion = (enumTagId3Versions)DJ.GetFileNumericInfo((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiTagID3Version);
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiWavListInfo, szBuffer, 20480u);
-			info.strWAVTagString = new string(szBuffer);
+			info.strWAVTagString = new string(szBuffer).Split('\0')[0];
 			info.strWAVTagString = info.strWAVTagString.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Album, szBuffer, 20480u);
-			info.strMP3Tag1Album = new string(szBuffer);
+			info.strMP3Tag1Album = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Album = info.strMP3Tag1Album.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Artist, szBuffer, 20480u);
-			info.strMP3Tag1Artist = new string(szBuffer);
+			info.strMP3Tag1Artist = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Artist = info.strMP3Tag1Artist.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Comment, szBuffer, 20480u);
-			info.strMP3Tag1Comment = new string(szBuffer);
+			info.strMP3Tag1Comment = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Comment = info.strMP3Tag1Comment.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1GenreId, szBuffer, 20480u);
-			info.strMP3Tag1GenreCode = new string(szBuffer);
+			info.strMP3Tag1GenreCode = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1GenreCode = info.strMP3Tag1GenreCode.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Genre, szBuffer, 20480u);
-			info.strMP3Tag1GenreString = new string(szBuffer);
+			info.strMP3Tag1GenreString = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1GenreString = info.strMP3Tag1GenreString.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Title, szBuffer, 20480u);
-			info.strMP3Tag1Title = new string(szBuffer);
+			info.strMP3Tag1Title = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Title = info.strMP3Tag1Title.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Track, szBuffer, 20480u);
-			info.strMP3Tag1Track = new string(szBuffer);
+			info.strMP3Tag1Track = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Track = info.strMP3Tag1Track.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiMp3Tag1Year, szBuffer, 20480u);
-			info.strMP3Tag1Year = new string(szBuffer);
+			info.strMP3Tag1Year = new string(szBuffer).Split('\0')[0];
 			info.strMP3Tag1Year = info.strMP3Tag1Year.Trim();
 
 			DJ.GetFileStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)FileInfo.pfiWMACodecString, szBuffer, 20480u);
-			info.strWMACodecString = new string(szBuffer);
+			info.strWMACodecString = new string(szBuffer).Split('\0')[0];
 			info.strWMACodecString = info.strWMACodecString.Trim();
 
 			return enumErrorCodes.ERR_NOERROR;
@@ -587,7 +587,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -601,7 +601,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -653,7 +653,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -680,7 +680,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -741,7 +741,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -755,7 +755,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -785,7 +785,7 @@ namespace AudioDjStudio
 			if (res == 0)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string(szBuffer);
+				string strResult = new string(szBuffer).Split('\0')[0];
 				return strResult.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;

@@ -51,7 +51,7 @@ namespace AudioDjStudio
             if (err == (uint)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string buffer = new string(szBuffer);
+                string buffer = new string(szBuffer).Split('\0')[0];
                 return buffer.Trim();
             }
 
@@ -486,7 +486,7 @@ namespace AudioDjStudio
 			if (res == (uint)enumErrorCodes.ERR_NOERROR)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string buffer = new string(szBuffer);
+				string buffer = new string(szBuffer).Split('\0')[0];
 				return buffer.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -501,7 +501,7 @@ namespace AudioDjStudio
 			if (res == (uint)enumErrorCodes.ERR_NOERROR)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string buffer = new string(szBuffer);
+				string buffer = new string(szBuffer).Split('\0')[0];
 				return buffer.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -524,7 +524,7 @@ namespace AudioDjStudio
 			if (res == (int)enumErrorCodes.ERR_NOERROR)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string buffer = new string(szBuffer);
+				string buffer = new string(szBuffer).Split('\0')[0];
 				return buffer.Trim();
 			}
 			m_errorLast = (enumErrorCodes)res;
@@ -685,7 +685,7 @@ namespace AudioDjStudio
 			if (nRes == (int)enumErrorCodes.ERR_NOERROR)
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string buffer = new string(szBuffer);
+				string buffer = new string(szBuffer).Split('\0')[0];
 				return buffer.Trim();
 			}
 			m_errorLast = (enumErrorCodes)nRes;

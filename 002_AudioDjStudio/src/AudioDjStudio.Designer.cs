@@ -49,7 +49,7 @@ namespace AudioDjStudio
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -93,7 +93,7 @@ namespace AudioDjStudio
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strTagValue = new string(szBuffer);
+                string strTagValue = new string(szBuffer).Split('\0')[0];
                 return strTagValue.Trim();
             }
             else
@@ -132,7 +132,7 @@ namespace AudioDjStudio
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strOutLyrics = new string(szLyrics);
+                string strOutLyrics = new string(szLyrics).Split('\0')[0];
                 return strOutLyrics.Trim();
             }
             else
@@ -153,7 +153,7 @@ namespace AudioDjStudio
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strOutLyrics = new string(szLyrics);
+                string strOutLyrics = new string(szLyrics).Split('\0')[0];
                 return strOutLyrics.Trim();
             }
             else
@@ -338,7 +338,7 @@ namespace AudioDjStudio
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -463,7 +463,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -480,7 +480,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -496,7 +496,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -523,7 +523,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -539,7 +539,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -554,7 +554,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer);
+                string strInfo = new string(szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -609,7 +609,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer, 0, 100);
+                string strInfo = new string(szBuffer, 0, 100).Split('\0')[0];
                 return strInfo.Trim();
             }
             else
@@ -624,7 +624,7 @@ namespace AudioDjStudio
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strInfo = new string(szBuffer, 0, 100);
+                string strInfo = new string(szBuffer, 0, 100).Split('\0')[0];
                 return strInfo.Trim();
             }
             else

@@ -46,9 +46,9 @@ namespace AudioDjStudio
 
 				string strDuration;
 
-				// Only the first 100 chars of the buffer become the string, and Trim then strips
-				// the padding around the duration text.
-				strDuration = new string(szBuffer, 0, 100);
+				// Only the first 100 chars of the buffer, up to the first NUL, become the string,
+				// and Trim then strips the spaces around the duration text.
+				strDuration = new string(szBuffer, 0, 100).Split('\0')[0];
 
 				return strDuration.Trim();
 
@@ -221,10 +221,10 @@ namespace AudioDjStudio
 
 				string strDuration;
 
-				// Here the whole shared buffer becomes the string, not just a 100-char prefix, and
-				// Trim removes surrounding whitespace. Text left in the buffer by an earlier,
-				// longer call is not cleared here.
-				strDuration = new string(szBuffer);
+				// Here the shared buffer up to the first NUL becomes the string, not just a 100-char
+				// prefix, so text left in the buffer by an earlier, longer call is dropped, and
+				// Trim removes surrounding whitespace.
+				strDuration = new string(szBuffer).Split('\0')[0];
 
 				return strDuration.Trim();
 
@@ -707,7 +707,7 @@ namespace AudioDjStudio
 
 				string strName;
 
-				strName = new string(szBuffer);
+				strName = new string(szBuffer).Split('\0')[0];
 
 				return strName.Trim();
 
@@ -757,7 +757,7 @@ namespace AudioDjStudio
 
 				string strName;
 
-				strName = new string(szBuffer);
+				strName = new string(szBuffer).Split('\0')[0];
 
 				return strName.Trim();
 
@@ -823,7 +823,7 @@ namespace AudioDjStudio
 
 				string strName;
 
-				strName = new string(szBuffer);
+				strName = new string(szBuffer).Split('\0')[0];
 
 				return strName.Trim();
 
@@ -888,7 +888,7 @@ namespace AudioDjStudio
 
 				string strName;
 
-				strName = new string(szBuffer);
+				strName = new string(szBuffer).Split('\0')[0];
 
 				// Each '£' in the returned text becomes a space after trimming.
 				return strName.Trim().Replace("£", " ");
@@ -1143,7 +1143,7 @@ namespace AudioDjStudio
 
 				string strPlaybackTime;
 
-				strPlaybackTime = new string(szBuffer, 0, 100);
+				strPlaybackTime = new string(szBuffer, 0, 100).Split('\0')[0];
 
 				return strPlaybackTime.Trim();
 
@@ -1502,7 +1502,7 @@ namespace AudioDjStudio
 
 				string strStatistics;
 
-				strStatistics = new string(szStatistics);
+				strStatistics = new string(szStatistics).Split('\0')[0];
 
 				return strStatistics.Trim();
 

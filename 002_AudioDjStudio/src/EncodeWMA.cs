@@ -99,13 +99,13 @@ namespace AudioDjStudio
         /// <returns>Encode mode description of empty string for errors.</returns>
         public string GetEncodeModeDesc(short nEncodeModeIndex)
         {
-            // The engine fills a 1024-char buffer; Trim strips the padding left after the text.
+            // The engine fills a 1024-char buffer; the text ends at the first null character.
             char[] strTemp = new char[1024];
             int nResult = m_djStudio.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormatsTracksBoard.ENCODING_FORMAT_WMA, nEncodeModeIndex, strTemp, 1024);
             if (nResult==(int)enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strFinalResult = new string(strTemp);
+                string strFinalResult = new string(strTemp).Split('\0')[0];
                 return strFinalResult.Trim();
             }
             // On failure the error is stored and an empty string is returned, so "" means the call
@@ -282,7 +282,7 @@ namespace AudioDjStudio
                 // values are passed straight to the engine.
                 nEncodeMode = (enumWmaEncodeModes)nTempEncodeMode;
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strFinalResult = new string(strTemp);
+                string strFinalResult = new string(strTemp).Split('\0')[0];
                 return strFinalResult.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nResult;
@@ -311,7 +311,7 @@ namespace AudioDjStudio
             {
                 nEncodeMode = (enumWmaEncodeModes)nTempEncodeMode;
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strFinalResult = new string(strTemp);
+                string strFinalResult = new string(strTemp).Split('\0')[0];
                 return strFinalResult.Trim();
             }
             // On failure the error is stored and an empty string is returned, so "" means the call

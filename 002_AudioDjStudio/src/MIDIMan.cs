@@ -262,7 +262,7 @@ namespace AudioDjStudio
             if (nRes == (short)0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue);
+                string strValue1 = new string(strValue).Split('\0')[0];
                 return strValue1.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
@@ -279,7 +279,7 @@ namespace AudioDjStudio
             if (nRes == (short)0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue);
+                string strValue1 = new string(strValue).Split('\0')[0];
                 return strValue1.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
@@ -514,7 +514,7 @@ namespace AudioDjStudio
             if (nRes == (short)0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue);
+                string strValue1 = new string(strValue).Split('\0')[0];
                 return strValue1.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
@@ -634,7 +634,7 @@ namespace AudioDjStudio
             if (nRes == (short)0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue);
+                string strValue1 = new string(strValue).Split('\0')[0];
                 return strValue1.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
@@ -835,7 +835,7 @@ namespace AudioDjStudio
             if (nRes == (short)0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue);
+                string strValue1 = new string(strValue).Split('\0')[0];
                 return strValue1.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;

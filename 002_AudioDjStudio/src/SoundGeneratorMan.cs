@@ -274,8 +274,8 @@ namespace AudioDjStudio
             }
 
             char[] newBuffer;
-            // Buffer length equals the reported character count, so any terminator or padding the
-            // engine writes inside it is removed by Trim below.
+            // Buffer length equals the reported character count; any terminator the engine writes
+            // inside it ends the string below.
             newBuffer = new char[nCharacters];
             m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.SoundGeneratorStreamElementDtmfStringGet(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), nUniqueId, newBuffer, nCharacters, ref nToneDurationMs, ref nSilenceMs, ref nFadeInMs, ref nFadeOutMs);
             // Success is decided by the length query result held in nErrorLast, not by the copy
@@ -283,8 +283,8 @@ namespace AudioDjStudio
             if (nErrorLast == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                String strReturn = new string(newBuffer);
-                // Trim removes whitespace and any padding left in the fixed-size buffer.
+                String strReturn = new string(newBuffer).Split('\0')[0];
+                // Trim removes whitespace around the text before the terminator.
                 return strReturn.Trim();
             }
             else
@@ -325,7 +325,7 @@ namespace AudioDjStudio
             if (nErrorLast == enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                String strReturn = new string(newBuffer);
+                String strReturn = new string(newBuffer).Split('\0')[0];
                 return strReturn.Trim();
             }
             else

@@ -212,11 +212,9 @@ namespace AudioDjStudio
             logFont.lfClipPrecision = dllFont.lfClipPrecision;
             logFont.lfQuality = dllFont.lfQuality;
             logFont.lfPitchAndFamily = dllFont.lfPitchAndFamily;
-            // The face name is built from the whole 256-character buffer. Characters past the
-            // returned name are still part of the string, and Trim only strips whitespace, so any
-            // unused buffer slots that are not whitespace stay in the face name passed to
-            // FromLogFont.
-            logFont.lfFaceName = new String(achBuffer);
+            // The face name is the 256-character buffer up to the first NUL, trimmed of
+            // whitespace, before it is passed to FromLogFont.
+            logFont.lfFaceName = new String(achBuffer).Split('\0')[0];
             logFont.lfFaceName = logFont.lfFaceName.Trim();
 
             // fontText is replaced with a new Font object. The caller's previous instance is not

@@ -119,9 +119,9 @@ namespace AudioDjStudio
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The whole 0x400-character buffer becomes the string, because this engine call
-                // reports no length back. Trim is then applied to that full string.
-                string str = new string(buffer);
+                // The string ends at the first NUL in the 0x400-character buffer, because this
+                // engine call reports no length back. Trim is then applied to it.
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
@@ -285,13 +285,13 @@ namespace AudioDjStudio
         public string FLAC_UniqueFramesIdGet(int nFrameIndex)
         {
             char[] buffer = new char[0x400];
-            // The same selector as FLAC_UniqueFramesCountGet. The string is built from the whole
+            // The same selector as FLAC_UniqueFramesCountGet. The string ends at the first NUL in the
             // buffer because no length is returned.
             int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x100, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer);
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
@@ -790,13 +790,13 @@ namespace AudioDjStudio
         public string ID3V2_UniqueFramesIdGet(int nFrameIndex)
         {
             char[] buffer = new char[0x400];
-            // The same selector as ID3V2_UniqueFramesCountGet. The full buffer becomes the string
-            // before trimming.
+            // The same selector as ID3V2_UniqueFramesCountGet. The buffer up to the first NUL becomes
+            // the string before trimming.
             int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(2, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer);
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
@@ -971,13 +971,13 @@ namespace AudioDjStudio
         public string MP4_UniqueFramesIdGet(int nFrameIndex)
         {
             char[] buffer = new char[0x400];
-            // The same selector as MP4_UniqueFramesCountGet, and the full buffer is used as the
-            // string.
+            // The same selector as MP4_UniqueFramesCountGet, and the buffer up to the first NUL is
+            // used as the string.
             int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x20, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer);
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
@@ -1101,7 +1101,7 @@ namespace AudioDjStudio
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer);
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
@@ -1227,7 +1227,7 @@ namespace AudioDjStudio
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer);
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
@@ -1353,7 +1353,7 @@ namespace AudioDjStudio
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer);
+                string str = new string(buffer).Split('\0')[0];
                 return str.Trim();
             }
             this.m_djStudio.m_errorLast = (enumErrorCodes) num2;

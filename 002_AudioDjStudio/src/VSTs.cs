@@ -463,7 +463,7 @@ namespace AudioDjStudio
             if (rdoInt == 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string rdo = new string(charArray);
+                string rdo = new string(charArray).Split('\0')[0];
                 return rdo.Trim();
             }
             else
@@ -488,7 +488,7 @@ namespace AudioDjStudio
             if (rdoInt == 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string rdo = new string(charArray);
+                string rdo = new string(charArray).Split('\0')[0];
                 return rdo.Trim();
             }
             else

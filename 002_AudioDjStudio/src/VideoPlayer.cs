@@ -519,9 +519,9 @@ namespace AudioDjStudio
 			if (uiResult == (uint) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				// The string is built from the whole 1024-char array, not just up to the first
-				// terminator. Trim only removes whitespace characters.
-				string strResult = new string (chPathname);
+				// The string is built from the 1024-char array up to the first terminator. Trim
+				// only removes whitespace characters.
+				string strResult = new string (chPathname).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -604,7 +604,7 @@ namespace AudioDjStudio
 			if (nResult == (Int16) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chDevice);
+				string strResult = new string (chDevice).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -763,7 +763,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -781,7 +781,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -917,7 +917,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -1043,7 +1043,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -1134,7 +1134,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -1679,7 +1679,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else
@@ -1768,7 +1768,7 @@ namespace AudioDjStudio
 			if (nResult == (int) enumErrorCodes.ERR_NOERROR)
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strResult = new string (chResult);
+				string strResult = new string (chResult).Split('\0')[0];
 				return strResult.Trim ();
 			}
 			else

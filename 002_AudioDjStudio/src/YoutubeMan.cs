@@ -73,10 +73,9 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				// Builds the string from the whole shared buffer rather than from the returned
-				// length, so Trim() is what drops the padding after the text. Callers on other
-				// threads share this same buffer.
-				String str = new String(m_djStudio.szBuffer);
+				// Builds the string from the shared buffer up to the first NUL rather than from the
+				// returned length. Callers on other threads share this same buffer.
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -107,7 +106,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -139,7 +138,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -213,7 +212,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -236,7 +235,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -275,7 +274,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -293,7 +292,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -332,7 +331,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}
@@ -350,7 +349,7 @@ namespace AudioDjStudio
 			else
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				String str = new String(m_djStudio.szBuffer);
+				String str = new String(m_djStudio.szBuffer).Split('\0')[0];
 				return (str.Trim());
 			}
 		}

@@ -12,7 +12,9 @@ namespace Tests
 		{
 			string strPathname = Path.Combine(Path.GetTempPath(), "song.mp3");
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LoadSound(0, strPathname));
-			Assert.StartsWith(strPathname, m_dj.GetLoadedSoundFile(0));
+			Assert.Equal(strPathname, m_dj.GetLoadedSoundFile(0));
+			m_dj.LoadSound(1, "b.mp3");
+			Assert.Equal("b.mp3", m_dj.GetLoadedSoundFile(1));
 		}
 
 		[Fact]
