@@ -1,5 +1,5 @@
 // Stand-in for the LIBADX ActiveX control's COM type library (the interop assembly that
-// 001_AxLIBADX's wrappers were generated against). It is a plain stand-in, written from those
+// AxLIBADX's wrappers were generated against). It is a plain stand-in, written from those
 // wrappers: only the types and members they use, with the signatures their calls imply.
 namespace LIBADX
 {

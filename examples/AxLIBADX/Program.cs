@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using AxLIBADX;
 
-namespace Example001
+namespace AxLIBADXExample
 {
     /// <summary>
     /// Creates both wrappers, plays the COM side of AxBMCSADX's events through its multicaster,

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using AudioDjStudio;
 
-namespace Example002
+namespace AudioDjStudioExample
 {
 	/// <summary>
 	/// Hosts the AudioDjStudio control on a form, plays the file named on the command line on
