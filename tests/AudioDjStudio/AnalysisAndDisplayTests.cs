@@ -11,7 +11,7 @@ namespace Tests
 	public class AnalysisAndDisplayTests : DjTest
 	{
 		[Fact]
-		public void J12_AddItemWithIdZeroTakesLastErrorFromTheEngine()
+		public void AddItemWithIdZeroTakesLastErrorFromTheEngine()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DelayedPlayback.ListAddItem(0, "", 1000));
@@ -22,7 +22,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J12_CountDurationAndRemoveAllClearAnEarlierError()
+		public void CountDurationAndRemoveAllClearAnEarlierError()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DelayedPlayback.ListGetCount());
@@ -36,7 +36,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J13_SaveToMemoryStreamSizesTheStreamFromTheEngine()
+		public void SaveToMemoryStreamSizesTheStreamFromTheEngine()
 		{
 			MemoryStream ms = new MemoryStream(new byte[] { 1, 2, 3, 4 }, 0, 4, true, true);
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.VolumeAutomation.SaveToMemoryStream(0, ms));
@@ -44,7 +44,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J13_PointCountAndEnabledReadEngineZeroAsValues()
+		public void PointCountAndEnabledReadEngineZeroAsValues()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.VolumeAutomation.PointGetCount(0));
@@ -55,7 +55,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J13_PointReachedMessageNamesThePointFromTheEngine()
+		public void PointReachedMessageNamesThePointFromTheEngine()
 		{
 			VolumeAutomationPointReachedEventArgs args = null;
 			m_dj.VolumeAutomationPointReached += (sender, e) => args = e;
@@ -67,7 +67,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J14_BpmMessageGivesIntegerPartAndHundredths()
+		public void BpmMessageGivesIntegerPartAndHundredths()
 		{
 			BPMAvailableEventArgs args = null;
 			m_dj.BPMAvailable += (sender, e) => args = e;
@@ -77,7 +77,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J14_BeatCountAndPositionReadEngineZeroAsValues()
+		public void BeatCountAndPositionReadEngineZeroAsValues()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.BeatsDetectGetBeatsCount(0));
@@ -88,7 +88,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J15_PeakMessageIsScaledAgainst32768()
+		public void PeakMessageIsScaledAgainst32768()
 		{
 			NormalizationPeakAvailableEventArgs args = null;
 			m_dj.NormalizationPeakAvailable += (sender, e) => args = e;
@@ -98,7 +98,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J15_SilenceStateMessageReadsTheEngineEvent()
+		public void SilenceStateMessageReadsTheEngineEvent()
 		{
 			SilenceDetectionStateChangeEventArgs args = null;
 			m_dj.SilenceDetectionStateChange += (sender, e) => args = e;
@@ -109,7 +109,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J15_AutoDetectionSetterReportsNoError()
+		public void AutoDetectionSetterReportsNoError()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SilenceDetectionOnPlayerLoadAutoSet(true, -40, -40));
@@ -117,7 +117,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J16_WaveAnalysisStopRaisesStopThenDone()
+		public void WaveAnalysisStopRaisesStopThenDone()
 		{
 			List<WaveAnalysisStopEventArgs> args = new List<WaveAnalysisStopEventArgs>();
 			m_dj.WaveAnalysisStop += (sender, e) => args.Add(e);
@@ -132,7 +132,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J16_WaveformMessageUnpacksSignedMinAndMax()
+		public void WaveformMessageUnpacksSignedMinAndMax()
 		{
 			WaveformValueChangeEventArgs args = null;
 			m_dj.WaveformValueChange += (sender, e) => args = e;
@@ -143,7 +143,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J16_BitmapViewWidthReadsEngineZeroAsAWidth()
+		public void BitmapViewWidthReadsEngineZeroAsAWidth()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DisplayWaveform.BitmapViewGetWidth(0, 0, 1000));
@@ -151,7 +151,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J17_SoundInfoGetFillsTheStringsFromTheSharedBuffer()
+		public void SoundInfoGetFillsTheStringsFromTheSharedBuffer()
 		{
 			SoundInfo2 info = new SoundInfo2();
 			m_dj.EngineWrites(" Blue");
@@ -161,7 +161,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J17_DurationAndTagAvailabilityReadEngineZeroAsValues()
+		public void DurationAndTagAvailabilityReadEngineZeroAsValues()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.GetSoundFileDuration("song.mp3"));
@@ -174,7 +174,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J18_AnalyzeSoundFileReadsEngineZeroAsNoTags()
+		public void AnalyzeSoundFileReadsEngineZeroAsNoTags()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(enumTagAvailable.TAG_FLAG_NONE, m_dj.TagsReader.ALL_AnalyzeSoundFile("song.mp3"));
@@ -182,7 +182,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J18_PictureBitmapHandleIsTheEnginesValue()
+		public void PictureBitmapHandleIsTheEnginesValue()
 		{
 			IntPtr hBitmap = new IntPtr(77);
 			int nWidth = 640, nHeight = 480;
@@ -192,7 +192,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J19_LyricsMessageSetsLastErrorAndTheGetterClearsIt()
+		public void LyricsMessageSetsLastErrorAndTheGetterClearsIt()
 		{
 			SoundLyricsAvailableEventArgs args = null;
 			m_dj.SoundLyricsAvailable += (sender, e) => args = e;
@@ -205,7 +205,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J19_EnhancedLinesTurnPoundSignsIntoSpaces()
+		public void EnhancedLinesTurnPoundSignsIntoSpaces()
 		{
 			int nPosition = 0, nDuration = 0;
 			m_dj.EngineWrites("one£two");
@@ -219,7 +219,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J19_LrcFileMessageOneMeansEnhanced()
+		public void LrcFileMessageOneMeansEnhanced()
 		{
 			LrcFileAvailableEventArgs args = null;
 			m_dj.LrcFileAvailable += (sender, e) => args = e;
@@ -229,7 +229,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J20_RecognizerDoneMessageCarriesSessionAndResult()
+		public void RecognizerDoneMessageCarriesSessionAndResult()
 		{
 			SoundRecognizerDoneEventArgs args = null;
 			m_dj.SoundRecognizerDone += (sender, e) => args = e;
@@ -240,7 +240,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J20_ResultCountIsWidenedFromTheEnginesShort()
+		public void ResultCountIsWidenedFromTheEnginesShort()
 		{
 			int nCount = 5;
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.SoundRecognizer.ResultsCountGet(7, ref nCount));
@@ -248,7 +248,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J21_VuMeterWithoutAWindowIsRefusedAndLastErrorKept()
+		public void VuMeterWithoutAWindowIsRefusedAndLastErrorKept()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, m_dj.DisplayVUMeter.Create(0, IntPtr.Zero));
@@ -256,13 +256,13 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J22_SpectrumIsCreatedWithoutATargetWindow()
+		public void SpectrumIsCreatedWithoutATargetWindow()
 		{
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.DisplaySpectrum.Create(0, IntPtr.Zero));
 		}
 
 		[Fact]
-		public void J22_SpectrumEnhSettingsAreConvertedFromTheEngineBlock()
+		public void SpectrumEnhSettingsAreConvertedFromTheEngineBlock()
 		{
 			SPECTR_ENH_GENERAL_SETTINGS settings = new SPECTR_ENH_GENERAL_SETTINGS();
 			settings.bAppearance3d = true;
@@ -272,7 +272,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J22_GraphicBarCreateHandsBackTheEnginesZeroHandle()
+		public void GraphicBarCreateHandsBackTheEnginesZeroHandle()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(IntPtr.Zero, m_dj.GraphicBarsManager.Create(m_dj.FindForm().Handle, 0, 0, 20, 100));

@@ -6,7 +6,7 @@ namespace Tests
 	public class EventTests : DjTest
 	{
 		[Fact]
-		public void J43_VuMeterMessageRaisesTheEventWithBothPeaks()
+		public void VuMeterMessageRaisesTheEventWithBothPeaks()
 		{
 			VUMeterValueChangeEventArgs args = null;
 			m_dj.VUMeterValueChange += (sender, e) => args = e;

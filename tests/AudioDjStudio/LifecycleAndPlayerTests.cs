@@ -10,7 +10,7 @@ using Msg = AudioDjStudio.AudioDjStudio.DjMessages;
 namespace Tests
 {
 	/// <summary>
-	/// J1 on a control that is hosted but not yet initialised.
+	/// The control hosted but not yet initialised.
 	/// </summary>
 	public class LifecycleTests : IDisposable
 	{
@@ -22,7 +22,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J1_InitSoundSystemCreatesThePlayersOnce()
+		public void InitSoundSystemCreatesThePlayersOnce()
 		{
 			Assert.Equal(3, m_dj.InitSoundSystem(3, 0, 0, -1, -1));
 			Assert.Equal((short)enumErrorCodes.ERR_ALREADY_INITIALIZED, m_dj.InitSoundSystem(2, 0, 0, -1, -1));
@@ -30,7 +30,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J1_InitSoundSystemRejectsZeroPlayersAndStaysUninitialised()
+		public void InitSoundSystemRejectsZeroPlayersAndStaysUninitialised()
 		{
 			Assert.Equal(0, m_dj.InitSoundSystem(0, 0, 0, -1, -1));
 			Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, m_dj.LastError);
@@ -43,7 +43,7 @@ namespace Tests
 		private const Msg WM_DESTROY = (Msg)0x2;
 
 		[Fact]
-		public void J1_DestroyMessageTearsDownOnce()
+		public void DestroyMessageTearsDownOnce()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			m_dj.Send(WM_DESTROY, 0, 0);
@@ -55,7 +55,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J1_ResetControlAndResetEngineAllowANewInit()
+		public void ResetControlAndResetEngineAllowANewInit()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.Equal(3, m_dj.ResetControl(3, 0, 0, -1, -1));
@@ -65,7 +65,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J1_ControlPaintsItsIconAndHidesAtRunTime()
+		public void ControlPaintsItsIconAndHidesAtRunTime()
 		{
 			Assert.True(m_dj.Visible);
 			using (Bitmap bitmap = new Bitmap(48, 48))
@@ -74,7 +74,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J2_BufferAndGranularitySettingsAreClamped()
+		public void BufferAndGranularitySettingsAreClamped()
 		{
 			m_dj.BufferLength = 50;
 			Assert.Equal(100, m_dj.BufferLength);
@@ -91,20 +91,20 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J2_PlayerHandleMarksTheEnginePlayerId()
+		public void PlayerHandleMarksTheEnginePlayerId()
 		{
 			m_dj.m_nFirstPlayerID = 4;
 			Assert.Equal(0x10006, m_dj.GetPlayerHandle(2));
 		}
 
 		[Fact]
-		public void J3_EngineVersionUsesDots()
+		public void EngineVersionUsesDots()
 		{
 			Assert.Equal("0.1.0.0", m_dj.GetEngineVersion());
 		}
 
 		[Fact]
-		public void J3_AboutBoxShowsProductAndVersions()
+		public void AboutBoxShowsProductAndVersions()
 		{
 			FileVersionInfo info = FileVersionInfo.GetVersionInfo(typeof(AudioDjStudio.AudioDjStudio).Assembly.Location);
 			using (AboutBoxForm about = new AboutBoxForm())
@@ -120,7 +120,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J4_CheckUnicodePathnameShortensOnlyNonAsciiPaths()
+		public void CheckUnicodePathnameShortensOnlyNonAsciiPaths()
 		{
 			string strSave = Path.Combine(Path.GetTempPath(), "chanson-été-" + Guid.NewGuid() + ".wav");
 			Assert.Equal("/tmp/song.mp3", m_dj.CheckUnicodePathname("/tmp/song.mp3", true));
@@ -134,7 +134,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J7_PlaylistSoundLoadedRaisesSoundLoadedFirst()
+		public void PlaylistSoundLoadedRaisesSoundLoadedFirst()
 		{
 			string strOrder = "";
 			m_dj.SoundLoaded += (sender, e) => strOrder += "sound " + e.nPlayerIndex + "/" + e.nItemIndex + ";";
@@ -144,7 +144,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J7_PlaylistLoadDoneSucceedsOnNonZero()
+		public void PlaylistLoadDoneSucceedsOnNonZero()
 		{
 			bool? bSuccess = null;
 			m_dj.PlayListLoadDone += (sender, e) => bSuccess = e.bSuccess;
@@ -155,7 +155,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J8_TriggerReachedNamesTheTrigger()
+		public void TriggerReachedNamesTheTrigger()
 		{
 			TriggerReachedEventArgs args = null;
 			m_dj.TriggerReached += (sender, e) => args = e;
@@ -165,7 +165,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J8_CuePointsExportSizesTheStreamToTheEngineLength()
+		public void CuePointsExportSizesTheStreamToTheEngineLength()
 		{
 			MemoryStream ms = new MemoryStream(new byte[] { 1, 2, 3, 4, 5 }, 0, 5, true, true);
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.CuePointsSaveToMemoryStream(0, ms));
@@ -173,7 +173,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J8_IsEnabledReadsZeroAsDisabled()
+		public void IsEnabledReadsZeroAsDisabled()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.False(m_dj.TriggersIsEnabled(0, 1));
@@ -182,7 +182,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J9_IdleVolumeIsNotSlidingAndClearsTheError()
+		public void IdleVolumeIsNotSlidingAndClearsTheError()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.False(m_dj.StreamVolumeIsSliding(1));
@@ -190,7 +190,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J10_OutputDeviceChangedNamesPlayerAndOutput()
+		public void OutputDeviceChangedNamesPlayerAndOutput()
 		{
 			OutputDeviceChangedEventArgs args = null;
 			m_dj.OutputDeviceChanged += (sender, e) => args = e;
@@ -200,7 +200,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J11_FaderSettingsRestoreTheFadeProperties()
+		public void FaderSettingsRestoreTheFadeProperties()
 		{
 			m_dj.Fader.FadeInEnabled = false;
 			m_dj.Fader.FadeOutEnabled = true;
@@ -219,7 +219,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J11_FadingVolumeChangedSkipsARepeatedVolume()
+		public void FadingVolumeChangedSkipsARepeatedVolume()
 		{
 			int nEvents = 0;
 			m_dj.FadingVolumeChanged += (sender, e) => nEvents++;
@@ -229,7 +229,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J11_ColoursPackAs00BBGGRRWithEmptyAsMinusOne()
+		public void ColoursPackAs00BBGGRRWithEmptyAsMinusOne()
 		{
 			Color color = Color.Red;
 			Assert.Equal(0x563412, m_dj.ColorToInt(Color.FromArgb(0x80, 0x12, 0x34, 0x56)));

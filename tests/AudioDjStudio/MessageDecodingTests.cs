@@ -7,12 +7,12 @@ using Msg = AudioDjStudio.AudioDjStudio.DjMessages;
 namespace Tests
 {
 	/// <summary>
-	/// J43: how WndProc decodes the engine's messages before raising the events.
+	/// How WndProc decodes the engine's messages before raising the events.
 	/// </summary>
 	public class MessageDecodingTests : DjTest
 	{
 		[Fact]
-		public void J43_PlayerNumbersBelow1000AreMadeRelativeToTheFirstPlayer()
+		public void PlayerNumbersBelow1000AreMadeRelativeToTheFirstPlayer()
 		{
 			List<short> indexes = new List<short>();
 			m_dj.SoundDone += (sender, e) => indexes.Add(e.nPlayerIndex);
@@ -24,7 +24,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J43_WideMessageParametersAreCutToTheirLow32Bits()
+		public void WideMessageParametersAreCutToTheirLow32Bits()
 		{
 			List<string> values = new List<string>();
 			m_dj.CastingPlayerDone += (sender, e) => values.Add(e.nCastingUniqueId + "/" + (int)e.nResult);
@@ -34,7 +34,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J43_DurationsArriveInMsAndTheFloatEventGivesSeconds()
+		public void DurationsArriveInMsAndTheFloatEventGivesSeconds()
 		{
 			SoundDurationChangedEventArgs seconds = null;
 			DurationChangedEventArgs ms = null;
@@ -47,14 +47,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J43_SetLastErrorMessageWritesLastError()
+		public void SetLastErrorMessageWritesLastError()
 		{
 			m_dj.Send(Msg.UM_SET_LAST_ERROR, 0, -14);
 			Assert.Equal(enumErrorCodes.ERR_ALREADY_INITIALIZED, m_dj.LastError);
 		}
 
 		[Fact]
-		public void J43_UnknownMessageGetsTheDefaultHandling()
+		public void UnknownMessageGetsTheDefaultHandling()
 		{
 			MouseButtons button = MouseButtons.None;
 			m_dj.MouseDown += (sender, e) => button = e.Button;

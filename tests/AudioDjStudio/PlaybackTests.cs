@@ -8,7 +8,7 @@ namespace Tests
 	public class PlaybackTests : DjTest
 	{
 		[Fact]
-		public void J4_LoadSoundKeepsTheFileOnThePlayer()
+		public void LoadSoundKeepsTheFileOnThePlayer()
 		{
 			string strPathname = Path.Combine(Path.GetTempPath(), "song.mp3");
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.LoadSound(0, strPathname));
@@ -18,7 +18,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J5_PlayPauseResumeStopFollowTheStatus()
+		public void PlayPauseResumeStopFollowTheStatus()
 		{
 			m_dj.LoadSound(0, "song.mp3");
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.PlaySound(0));
@@ -31,7 +31,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J6_TempoRateAndPitchComeBackOnTheCallersScale()
+		public void TempoRateAndPitchComeBackOnTheCallersScale()
 		{
 			m_dj.SetTempoPerc(0, 10);
 			m_dj.SetRatePerc(1, -20);
@@ -43,7 +43,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J21_VuMeterIsCreatedOnAWindow()
+		public void VuMeterIsCreatedOnAWindow()
 		{
 			Panel panel = new Panel();
 			m_dj.FindForm().Controls.Add(panel);

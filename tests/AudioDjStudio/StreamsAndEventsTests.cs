@@ -8,12 +8,12 @@ using Msg = AudioDjStudio.AudioDjStudio.DjMessages;
 namespace Tests
 {
 	/// <summary>
-	/// J34-J42: devices, CD, streams, casting, downloads, YouTube, export, decoding and ZIP.
+	/// Devices, CD, streams, casting, downloads, YouTube, export, decoding and ZIP.
 	/// </summary>
 	public class StreamsAndEventsTests : DjTest
 	{
 		[Fact]
-		public void J34_CoreAudioStateChangeTakesTheDeviceFromWParamAndStateAndFlowFromLParam()
+		public void CoreAudioStateChangeTakesTheDeviceFromWParamAndStateAndFlowFromLParam()
 		{
 			CoreAudioDeviceStateChangeEventArgs args = null;
 			m_dj.CoreAudioDeviceStateChange += (sender, e) => args = e;
@@ -25,7 +25,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J34_DefaultAndPartChangesUnpackRoleFlowAndPart()
+		public void DefaultAndPartChangesUnpackRoleFlowAndPart()
 		{
 			CoreAudioDeviceDefaultChangeEventArgs def = null;
 			CoreAudioDevicePartVolumeChangeEventArgs part = null;
@@ -41,7 +41,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J35_CddbAlbumInfoComesBackWithoutTheBufferNuls()
+		public void CddbAlbumInfoComesBackWithoutTheBufferNuls()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.Equal("", m_dj.CddbGetAlbumInfo(0, enumCddbAlbumInfo.CDDB_ALBUM_TITLE));
@@ -49,7 +49,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J35_CoverFileEventsRaiseTheOldEventOnlyOnSuccessAndKeepTheResult()
+		public void CoverFileEventsRaiseTheOldEventOnlyOnSuccessAndKeepTheResult()
 		{
 			int nOldEvents = 0;
 			List<enumCdCoverSizes> sizes = new List<enumCdCoverSizes>();
@@ -64,7 +64,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J36_StreamFromInetPlaylistSucceedsOnlyForResultOneInTheLowWord()
+		public void StreamFromInetPlaylistSucceedsOnlyForResultOneInTheLowWord()
 		{
 			List<bool> results = new List<bool>();
 			m_dj.StreamLoadedFromInetPlaylist += (sender, e) => results.Add(e.bSuccess);
@@ -74,7 +74,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J37_CasterIdZeroTakesTheEnginesLastError()
+		public void CasterIdZeroTakesTheEnginesLastError()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.Equal(0, m_dj.CastingCreateFromPlayer(0, "localhost:8000", "hackme", "/live", enumEncodingFormats.ENCODING_FORMAT_MP3,
@@ -83,7 +83,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J37_XmlStatisticsAreSizedByTheLengthQuery()
+		public void XmlStatisticsAreSizedByTheLengthQuery()
 		{
 			m_dj.LastError = enumErrorCodes.ERR_INVALID_PLAYER;
 			Assert.Equal("", m_dj.CastingGetXmlStatistics(1));
@@ -91,7 +91,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J37_CastingStopsCarryTheWholeIdAndKeepTheResult()
+		public void CastingStopsCarryTheWholeIdAndKeepTheResult()
 		{
 			CastingResultEventArgs args = null;
 			m_dj.CastingPlayerDone += (sender, e) => args = e;
@@ -106,7 +106,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J38_DataSizeQueryGivesNoServerMessageOnSuccess()
+		public void DataSizeQueryGivesNoServerMessageOnSuccess()
 		{
 			int nDataSize = 0;
 			int nSdkError = 12003;
@@ -116,7 +116,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J38_SessionFailureIsDecodedAndAnAbortIsReportedAsStopped()
+		public void SessionFailureIsDecodedAndAnAbortIsReportedAsStopped()
 		{
 			List<DownloaderSessionFailedEventArgs> failures = new List<DownloaderSessionFailedEventArgs>();
 			int nStopped = 0;
@@ -135,7 +135,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J38_SessionStartedAlsoReportsThePathname()
+		public void SessionStartedAlsoReportsThePathname()
 		{
 			string strOrder = "";
 			m_dj.DownloaderSessionStarted += (sender, e) => strOrder += "started " + e.nUniqueId + ";";
@@ -145,7 +145,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J39_SearchDoneUnpacksTypeAndParamFromWParam()
+		public void SearchDoneUnpacksTypeAndParamFromWParam()
 		{
 			YoutubeSearchDoneEventArgs args = null;
 			m_dj.YoutubeSearchDone += (sender, e) => args = e;
@@ -156,7 +156,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J40_ExportToANonAsciiPathCreatesTheFileFirst()
+		public void ExportToANonAsciiPathCreatesTheFileFirst()
 		{
 			string strPathname = Path.Combine(Path.GetTempPath(), "exporté-" + Guid.NewGuid() + ".wav");
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.RequestSoundExportToWav(0, strPathname, 20000, 30000));
@@ -165,7 +165,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J40_ExportToWavStopCarriesTheWholeSize()
+		public void ExportToWavStopCarriesTheWholeSize()
 		{
 			ExportToWavStopEventArgs args = null;
 			m_dj.ExportToWavStop += (sender, e) => args = e;
@@ -176,14 +176,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J41_SecondDecoderInitializeIsRefused()
+		public void SecondDecoderInitializeIsRefused()
 		{
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.MediaFileDecoder.Initialize());
 			Assert.Equal(enumErrorCodes.ERR_ALREADY_INITIALIZED, m_dj.MediaFileDecoder.Initialize());
 		}
 
 		[Fact]
-		public void J42_EntryNameIsReadFromItsOwnBuffer()
+		public void EntryNameIsReadFromItsOwnBuffer()
 		{
 			bool bIsDirectory = false;
 			m_dj.EngineWrites("stale");

@@ -11,13 +11,13 @@ using Msg = AudioDjStudio.AudioDjStudio.DjMessages;
 namespace Tests
 {
 	/// <summary>
-	/// Waveform scroller and tracks board events (J23), video player and OSD (J24, J25), video
-	/// mixer (J26), DirectX effects (J27) and sound processing (J28).
+	/// Waveform scroller and tracks board events, video player and OSD, video
+	/// mixer, DirectX effects and sound processing.
 	/// </summary>
 	public class VideoEffectsTests : DjTest
 	{
 		[Fact]
-		public void J23_TracksBoardItemMessagesUnpackTheirLParamWords()
+		public void TracksBoardItemMessagesUnpackTheirLParamWords()
 		{
 			var moved = new List<TracksBoardItemMovingEventArgs>();
 			TracksBoardItemSelectedEventArgs volume = null;
@@ -33,7 +33,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J23_ManualScrollCarriesTheScrollerWindowFromLParam()
+		public void ManualScrollCarriesTheScrollerWindowFromLParam()
 		{
 			WaveScrollerMabualScrollEventArgs args = null;
 			m_dj.WaveScrollerManualScroll += (sender, e) => args = e;
@@ -42,7 +42,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J24_AudioExtractDoneTellsASwitchToFileApartFromAnError()
+		public void AudioExtractDoneTellsASwitchToFileApartFromAnError()
 		{
 			var done = new List<AudioExtractFromVideoDoneEventArgs>();
 			m_dj.AudioExtractFromVideoDone += (sender, e) => done.Add(e);
@@ -55,13 +55,13 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J24_GrabbedPixelComesBackOpaque()
+		public void GrabbedPixelComesBackOpaque()
 		{
 			Assert.Equal(Color.FromArgb(255, 0, 0, 0), m_dj.DisplayVideoPlayer.FrameGrabberResultsGetPixelColor(0, 0, 10, 20));
 		}
 
 		[Fact]
-		public void J25_OsdItemIdZeroTakesLastErrorFromTheEngine()
+		public void OsdItemIdZeroTakesLastErrorFromTheEngine()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.DisplayVideoPlayer.OSDItemRectangleAdd(0, 0, 0, 0.5f, 0.5f, 255, 1, true, Color.Red));
@@ -69,7 +69,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J26_MixerIdZeroTakesLastErrorFromTheEngine()
+		public void MixerIdZeroTakesLastErrorFromTheEngine()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_WINDOW);
 			Assert.Equal(0, m_dj.DisplayVideoMixer.Create(m_dj.Handle, 0, 0, 320, 240, Color.Black));
@@ -77,7 +77,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J26_MixerItemVisibilityZeroReadsAsHidden()
+		public void MixerItemVisibilityZeroReadsAsHidden()
 		{
 			bool bVisible = true;
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.DisplayVideoMixer.OSDItemIsOnVisibleArea(7, 9, ref bVisible));
@@ -85,7 +85,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J27_AnswerZeroReadsAsNotAppliedAndClearsTheError()
+		public void AnswerZeroReadsAsNotAppliedAndClearsTheError()
 		{
 			bool bApplied = true;
 			m_dj.SetError(enumErrorCodes.ERR_DMOFX_UNAVAILABLE);
@@ -97,7 +97,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J27_ControlEffectSettersRejectEachFieldOutOfItsInclusiveRange()
+		public void ControlEffectSettersRejectEachFieldOutOfItsInclusiveRange()
 		{
 			foreach (EffectRanges fx in EffectRanges.All)
 			{
@@ -107,7 +107,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J27_EffectsManagerSettersRejectEachFieldOutOfItsInclusiveRange()
+		public void EffectsManagerSettersRejectEachFieldOutOfItsInclusiveRange()
 		{
 			foreach (EffectRanges fx in EffectRanges.All.Where(fx => fx.type != typeof(EffectsParamEq)))
 			{
@@ -117,7 +117,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J28_ChannelRemapNeedsAnEntryForEveryMappedChannel()
+		public void ChannelRemapNeedsAnEntryForEveryMappedChannel()
 		{
 			enumRemapChannels[] map = { enumRemapChannels.REMAP_CHANNEL_1, enumRemapChannels.REMAP_CHANNEL_0 };
 			Assert.Equal(enumErrorCodes.ERR_INVALID_FORMAT, m_dj.Effects.ChannelsRemapApply(0, map, 3));
@@ -125,7 +125,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J28_EqualizerStreamsAreSizedByTheEnginesLength()
+		public void EqualizerStreamsAreSizedByTheEnginesLength()
 		{
 			MemoryStream ms = new MemoryStream(new byte[] { 9, 9, 9, 9, 9 }, 0, 5, true, true);
 			Assert.Equal(enumErrorCodes.ERR_NOERROR, m_dj.EqualizerSaveToMemoryStream(0, ms));

@@ -7,13 +7,12 @@ using Msg = AudioDjStudio.AudioDjStudio.DjMessages;
 namespace Tests
 {
 	/// <summary>
-	/// VST hosting (J29), sound generator (J30), sound composer (J31), MIDI (J32) and WASAPI
-	/// (J33).
+	/// VST hosting, sound generator, sound composer, MIDI and WASAPI.
 	/// </summary>
 	public class VstComposerMidiTests : DjTest
 	{
 		[Fact]
-		public void J29_VstIdZeroTakesLastErrorFromTheEngine()
+		public void VstIdZeroTakesLastErrorFromTheEngine()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.VST.EffectLoad(0, "reverb.dll", true));
@@ -21,7 +20,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J29_EditorResizedUnpacksPlayerAndSize()
+		public void EditorResizedUnpacksPlayerAndSize()
 		{
 			m_dj.m_nFirstPlayerID = 4;
 			VstEditorResizedEventArgs args = null;
@@ -33,7 +32,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J29_ParamChangeRaisesBothEventsForThePlayer()
+		public void ParamChangeRaisesBothEventsForThePlayer()
 		{
 			m_dj.m_nFirstPlayerID = 4;
 			VstParamChangedEventArgs changed = null;
@@ -47,7 +46,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J30_VoiceAttributeIsReadFromTheSharedBuffer()
+		public void VoiceAttributeIsReadFromTheSharedBuffer()
 		{
 			m_dj.EngineWrites("Anna");
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
@@ -56,7 +55,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J30_ElementTextsOfLengthZeroComeBackEmptyAndClearTheError()
+		public void ElementTextsOfLengthZeroComeBackEmptyAndClearTheError()
 		{
 			int nTone = 0, nSilence = 0, nFadeIn = 0, nFadeOut = 0;
 			bool bIsFile = false;
@@ -69,7 +68,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J31_ComposerItemEventsCarryPlayerAndItemId()
+		public void ComposerItemEventsCarryPlayerAndItemId()
 		{
 			var items = new List<SoundComposerItemEventArgs>();
 			m_dj.SoundComposerItemStart += (sender, e) => items.Add(e);
@@ -81,7 +80,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J32_SoundFontIdZeroTakesLastErrorFromTheEngine()
+		public void SoundFontIdZeroTakesLastErrorFromTheEngine()
 		{
 			m_dj.SetError(enumErrorCodes.ERR_INVALID_FILE);
 			Assert.Equal(0, m_dj.MIDI.SoundFontInit("piano.sf2"));
@@ -89,7 +88,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J32_KeyboardNotificationSplitsNoteAndStatusBits()
+		public void KeyboardNotificationSplitsNoteAndStatusBits()
 		{
 			var keys = new List<MidiKeyboardNotificationEventArgs>();
 			m_dj.MidiKeyboardNotification += (sender, e) => keys.Add(e);
@@ -102,7 +101,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void J33_WasapiSharedStartTakesMonoOrStereoOnly()
+		public void WasapiSharedStartTakesMonoOrStereoOnly()
 		{
 			enumWasapiDeviceTypes render = enumWasapiDeviceTypes.WASAPI_DEVICE_TYPE_RENDER;
 			Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, m_dj.WASAPI.DeviceStartShared(0, render, enumWasapiChannelModes.WASAPI_CHANNEL_MODE_MULTI, 500, 10));
