@@ -88,8 +88,8 @@ namespace AudioDjStudio
 			// Mixing is switched on before the mode is set. Neither engine result is inspected, so
 			// this always reports ERR_NOERROR.
 			DJ.PlayListSetForMixing((short)(m_nFirstPlayerID + nPlayerIndex), true);
-			// This overload passes mode 1 directly instead of an enumPlayListModes value.
-			DJ.PlayListSetMode((short)(m_nFirstPlayerID + nPlayerIndex), 1);
+			// This overload always uses the full mode.
+			DJ.PlayListSetMode((short)(m_nFirstPlayerID + nPlayerIndex), (short)enumPlayListModes.PLAYLIST_FULL_MODE);
 			m_errorLast = enumErrorCodes.ERR_NOERROR;
 			return m_errorLast;
 		}

@@ -305,10 +305,10 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short GetPlayerVolume(short nPlayerIndex) {
-            // Scale type 0 is passed. A non-negative result is the volume. A negative one is an
+            // The linear scale is passed. A non-negative result is the volume. A negative one is an
             // error code that is both stored and returned, so the volume and the error share one
             // return value and must be told apart by sign.
-            short tmpnRetVal = ((short)(this.DJ.GetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), 0)));
+            short tmpnRetVal = ((short)(this.DJ.GetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), (short)enumVolumeScales.SCALE_LINEAR)));
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return tmpnRetVal;
@@ -344,9 +344,9 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public enumErrorCodes SetPlayerVolume(short nPlayerIndex, short nValue) {
-            // Scale type 0 is passed, as in the short GetPlayerVolume. Only a negative result
+            // The linear scale is passed, as in the short GetPlayerVolume. Only a negative result
             // counts as an error; zero and every positive result are reported as ERR_NOERROR.
-            int tmpfRetVal = this.DJ.SetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), nValue, 0);
+            int tmpfRetVal = this.DJ.SetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), nValue, (short)enumVolumeScales.SCALE_LINEAR);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -395,7 +395,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short SetMixerMasterVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, 0, nValue);
+            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, nValue);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -412,7 +412,7 @@ namespace AudioDjStudio {
         public short GetMixerMasterVolume(short nIndex) {
             // A non-negative value is the volume, cast to short. A negative one is an error code
             // returned in place of the volume.
-            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, 0);
+            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return ((short)(tmpnRetVal));
@@ -428,7 +428,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMasterVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, 0, nValue);
+            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, nValue);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -443,7 +443,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerGetMasterVolume(short nIndex) {
-            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, 0);
+            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return ((short)(tmpnRetVal));
@@ -459,7 +459,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMasterMute(short nIndex, bool bMute) {
-            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, 0, bMute);
+            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, bMute);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -476,7 +476,7 @@ namespace AudioDjStudio {
         public bool MixerGetMasterMute(short nIndex) {
             // Any positive result means muted and zero means unmuted. On an error the method still
             // returns false, which cannot be told from unmuted without checking m_errorLast.
-            short tmpnRetVal = this.DJ.GetMixerMute(nIndex, 0);
+            short tmpnRetVal = this.DJ.GetMixerMute(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 if ((tmpnRetVal > 0)) {
@@ -497,7 +497,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short SetMixerWaveVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, 1, nValue);
+            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, nValue);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -512,7 +512,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short GetMixerWaveVolume(short nIndex) {
-            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, 1);
+            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return ((short)(tmpnRetVal));
@@ -528,7 +528,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetWaveVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, 1, nValue);
+            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, nValue);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -543,7 +543,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerGetWaveVolume(short nIndex) {
-            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, 1);
+            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return ((short)(tmpnRetVal));
@@ -559,7 +559,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetWaveMute(short nIndex, bool bMute) {
-            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, 1, bMute);
+            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, bMute);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -574,7 +574,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool MixerGetWaveMute(short nIndex) {
-            short tmpnRetVal = this.DJ.GetMixerMute(nIndex, 1);
+            short tmpnRetVal = this.DJ.GetMixerMute(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 if ((tmpnRetVal > 0)) {
@@ -595,7 +595,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMicrophoneVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, 2, nValue);
+            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME, nValue);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -610,7 +610,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerGetMicrophoneVolume(short nIndex) {
-            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, 2);
+            int tmpnRetVal = this.DJ.GetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return ((short)(tmpnRetVal));
@@ -626,7 +626,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMicrophoneMute(short nIndex, bool bMute) {
-            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, 2, bMute);
+            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME, bMute);
             if ((tmpfRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
@@ -641,7 +641,7 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool MixerGetMicrophoneMute(short nIndex) {
-            short tmpnRetVal = this.DJ.GetMixerMute(nIndex, 2);
+            short tmpnRetVal = this.DJ.GetMixerMute(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME);
             if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 if ((tmpnRetVal > 0)) {

@@ -837,7 +837,7 @@ namespace AudioDjStudio
                 DJ.SetRewindOnStop(nPlayerID, true);
                 DJ.SetRwForwGranularity(nPlayerID, m_nFwRewGranularity);
                 DJ.SetSmoothingTimeLength(nPlayerID, 0);
-                DJ.CreateFeedback(nPlayerID, -1, 0);
+                DJ.CreateFeedback(nPlayerID, (short)enumFeedbacks.FBK_NONE, 0);
 
                 nInitializedPlayers++;
             }

@@ -286,7 +286,7 @@ namespace AudioDjStudio {
                     {
                         // The ID3v1 analysis is done before DownloadComplete is raised, so it has
                         // already run when handlers see the event.
-                        if (DJ.IsTagAvailable(nP1, 0) > 0U)
+                        if (DJ.IsTagAvailable(nP1, (short)enumTagTypes.TAGTYPE_ID3V1) > 0U)
                         {
                             DJ.AnalizeId3v1Tag(nP1);
                         }
@@ -1587,7 +1587,7 @@ namespace AudioDjStudio {
                         // Only the position is used; the value and curve flag returned with it are
                         // discarded.
                         DJ.VolumeAutomationGetPointParamsEx(nParam, ev.strVolumePointName, (short)VolumeAutomation.m_nPosUnit, ref fOrPos, ref
-                            fOrVal, 0, ref bCurveSpline);
+                            fOrVal, (short)enumVolumeScales.SCALE_LINEAR, ref bCurveSpline);
                         ev.fPosition = fOrPos;
 
                         if (VolumeAutomationPointReached != null)

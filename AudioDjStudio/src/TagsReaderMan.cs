@@ -115,7 +115,7 @@ namespace AudioDjStudio
             // The first argument selects which tag family's frame list is read. It must stay the
             // same as in APE_UniqueFramesCountGet, so that an index taken from the count is valid
             // here.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x40, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_APE, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -133,7 +133,7 @@ namespace AudioDjStudio
             // The selector must match APE_UniqueFramesIdGet. A negative return is an error code,
             // and it is also returned as the count, so callers must check for a value below zero
             // before looping.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(0x40);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_APE);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -272,7 +272,7 @@ namespace AudioDjStudio
         public short FLAC_UniqueFramesCountGet()
         {
             // The selector value must stay paired with FLAC_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(0x100);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_FLAC);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -287,7 +287,7 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             // The same selector as FLAC_UniqueFramesCountGet. The string ends at the first NUL in the
             // buffer because no length is returned.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x100, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_FLAC, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -777,7 +777,7 @@ namespace AudioDjStudio
         public short ID3V2_UniqueFramesCountGet()
         {
             // The selector must match ID3V2_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(2);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_ID3V2);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -792,7 +792,7 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             // The same selector as ID3V2_UniqueFramesCountGet. The buffer up to the first NUL becomes
             // the string before trimming.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(2, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_ID3V2, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -958,7 +958,7 @@ namespace AudioDjStudio
         public short MP4_UniqueFramesCountGet()
         {
             // The selector must match MP4_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(0x20);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_MP4);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -973,7 +973,7 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             // The same selector as MP4_UniqueFramesCountGet, and the buffer up to the first NUL is
             // used as the string.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x20, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_MP4, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -1083,7 +1083,7 @@ namespace AudioDjStudio
         public short OGG_UniqueFramesCountGet()
         {
             // The selector must match OGG_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(8);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_OGG);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -1097,7 +1097,7 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             // The same selector as OGG_UniqueFramesCountGet.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(8, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_OGG, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -1223,7 +1223,7 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             // The selector must match WAV_ListInfoChunkUniqueFramesCountGet.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x400, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_WAV_LIST_INFO, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -1238,7 +1238,7 @@ namespace AudioDjStudio
         {
             // The selector must match WAV_ListInfoChunkUniqueFramesIdGet. A negative value is an
             // error code returned as the count.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(0x400);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_WAV_LIST_INFO);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -1335,7 +1335,7 @@ namespace AudioDjStudio
         public short WMA_UniqueFramesCountGet()
         {
             // The selector must match WMA_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount(0x10);
+            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_WMA);
             if (num < 0)
             {
                 this.m_djStudio.m_errorLast = (enumErrorCodes) num;
@@ -1349,7 +1349,7 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             // The same selector as WMA_UniqueFramesCountGet.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame(0x10, (short) nFrameIndex, buffer, 0x400);
+            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_WMA, (short) nFrameIndex, buffer, 0x400);
             if (num2 == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;

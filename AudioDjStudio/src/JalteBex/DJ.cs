@@ -2834,13 +2834,13 @@ namespace JalteBex
 		public static extern short TagsAnalyzeFromPlayer(short nPlayerIndex);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short TagsGetAllFramesCount(int x40);
+		public static extern short TagsGetAllFramesCount(int nTagFlags);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int TagsGetCommonField(short nField, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int TagsGetUniqueFrame(int x40, short nFrameIndex, [In, Out] char[] pBuffer, int x400);
+		public static extern int TagsGetUniqueFrame(int nTagFlags, short nFrameIndex, [In, Out] char[] pBuffer, int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int TrackBoardGetDisplayRange(short nTracksBoardID, ref int nBeginPosInMs, ref int nEndPosInMs);

@@ -4701,9 +4701,9 @@ namespace JalteBex
 			return DJ.TagsAnalyzeFromPlayer(nPlayerIndex);
 		}
 
-		public virtual short TagsGetAllFramesCount(int x40)
+		public virtual short TagsGetAllFramesCount(int nTagFlags)
 		{
-			return DJ.TagsGetAllFramesCount(x40);
+			return DJ.TagsGetAllFramesCount(nTagFlags);
 		}
 
 		public virtual int TagsGetCommonField(short nField, char[] pBuffer, ref int nBufferLength)
@@ -4711,9 +4711,9 @@ namespace JalteBex
 			return DJ.TagsGetCommonField(nField, pBuffer, ref nBufferLength);
 		}
 
-		public virtual int TagsGetUniqueFrame(int x40, short nFrameIndex, char[] pBuffer, int x400)
+		public virtual int TagsGetUniqueFrame(int nTagFlags, short nFrameIndex, char[] pBuffer, int nBufferLength)
 		{
-			return DJ.TagsGetUniqueFrame(x40, nFrameIndex, pBuffer, x400);
+			return DJ.TagsGetUniqueFrame(nTagFlags, nFrameIndex, pBuffer, nBufferLength);
 		}
 
 		public virtual int TrackBoardGetDisplayRange(short nTracksBoardID, ref int nBeginPosInMs, ref int nEndPosInMs)
