@@ -346,12 +346,12 @@ namespace AudioDjStudio {
         public enumErrorCodes SetPlayerVolume(short nPlayerIndex, short nValue) {
             // The linear scale is passed, as in the short GetPlayerVolume. Only a negative result
             // counts as an error; zero and every positive result are reported as ERR_NOERROR.
-            int tmpfRetVal = this.DJ.SetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), nValue, (short)enumVolumeScales.SCALE_LINEAR);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), nValue, (short)enumVolumeScales.SCALE_LINEAR);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return this.m_errorLast;
         }
@@ -361,12 +361,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short SetPlayerVolume(short nPlayerIndex, float fValue, enumVolumeScales nScaleType) {
-            int tmpfRetVal = this.DJ.SetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), fValue, ((short)(nScaleType)));
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetPlayerVolume(((short)((this.m_nFirstPlayerID + nPlayerIndex))), fValue, ((short)(nScaleType)));
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             // The return value is the stored error code as a short, not a volume. On success it is
             // the numeric value of ERR_NOERROR.
@@ -380,12 +380,12 @@ namespace AudioDjStudio {
         public short SetPlayerBalance(short nPlayerIndex, short nValue) {
             // Any non-negative engine result is reported as ERR_NOERROR. The result itself is not
             // returned, only the error code as a short.
-            int tmpfRetVal = this.DJ.SetPlayerBalance(((short)((this.m_nFirstPlayerID + nPlayerIndex))), nValue);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetPlayerBalance(((short)((this.m_nFirstPlayerID + nPlayerIndex))), nValue);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -395,12 +395,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short SetMixerMasterVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, nValue);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, nValue);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -428,12 +428,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMasterVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, nValue);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, nValue);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -459,12 +459,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMasterMute(short nIndex, bool bMute) {
-            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, bMute);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_MASTER_VOLUME, bMute);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -497,12 +497,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short SetMixerWaveVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, nValue);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, nValue);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -528,12 +528,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetWaveVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, nValue);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, nValue);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -559,12 +559,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetWaveMute(short nIndex, bool bMute) {
-            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, bMute);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_WAVE_VOLUME, bMute);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -595,12 +595,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMicrophoneVolume(short nIndex, short nValue) {
-            int tmpfRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME, nValue);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerVolume(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME, nValue);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
@@ -626,12 +626,12 @@ namespace AudioDjStudio {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public short MixerSetMicrophoneMute(short nIndex, bool bMute) {
-            int tmpfRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME, bMute);
-            if ((tmpfRetVal >= 0)) {
+            int tmpnRetVal = this.DJ.SetMixerMute(nIndex, (int)enumSysVolumes.SYS_MICROPHONE_VOLUME, bMute);
+            if ((tmpnRetVal >= 0)) {
                 this.m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else {
-                this.m_errorLast = ((enumErrorCodes)(tmpfRetVal));
+                this.m_errorLast = ((enumErrorCodes)(tmpnRetVal));
             }
             return ((short)(this.m_errorLast));
         }
