@@ -30,16 +30,16 @@ namespace AudioDjStudio
             // tag-availability value. The sign alone tells the two apart, so a negative result is
             // stored as the last error and also handed back to the caller cast into
             // enumTagAvailable.
-            short num = this.m_djStudio.DJ.TagsAnalyzeFile(strPathname);
-            if (num < 0)
+            short nResult = this.m_djStudio.DJ.TagsAnalyzeFile(strPathname);
+            if (nResult < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return (enumTagAvailable) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
             // A non-negative result is passed through unchanged as the availability value, and the
             // last error is cleared so that a failure from an earlier call does not linger.
-            return (enumTagAvailable) num;
+            return (enumTagAvailable) nResult;
         }
 
         public enumTagAvailable ALL_AnalyzeSoundOnPlayer(short nPlayerIndex)
@@ -48,16 +48,16 @@ namespace AudioDjStudio
             // absolute player ID. For example, with m_nFirstPlayerID at 10 and nPlayerIndex at 2,
             // the engine receives 12. The sum is cast to short, so the pair must fit in that
             // range.
-            short num = this.m_djStudio.DJ.TagsAnalyzeFromPlayer((short) (this.m_djStudio.m_nFirstPlayerID + nPlayerIndex));
+            short nResult = this.m_djStudio.DJ.TagsAnalyzeFromPlayer((short) (this.m_djStudio.m_nFirstPlayerID + nPlayerIndex));
             // The same sign convention as ALL_AnalyzeSoundFile applies: below zero is an error
             // code, zero or above is the availability value.
-            if (num < 0)
+            if (nResult < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return (enumTagAvailable) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return (enumTagAvailable) num;
+            return (enumTagAvailable) nResult;
         }
 
         public string ALL_CommonFrameGet(enumTagFields nField)
@@ -66,14 +66,14 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // A fixed 0x400-character buffer is used. The engine reports through nBufferLength how
             // many characters it wrote, and only those are used.
-            int num2 = this.m_djStudio.DJ.TagsGetCommonField((short) nField, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetCommonField((short) nField, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -83,12 +83,12 @@ namespace AudioDjStudio
             // This first call passes IntPtr.Zero as the buffer, so it only reports the required
             // length through nBufferLength. The 0x400 written beforehand is the value the engine
             // receives on this size query.
-            int num2 = this.m_djStudio.DJ.APEGetTextField((short) nField, IntPtr.Zero, ref nBufferLength);
+            int nResult = this.m_djStudio.DJ.APEGetTextField((short) nField, IntPtr.Zero, ref nBufferLength);
             // If the size query fails, the method stops before allocating. The caller gets an
             // empty string, and the engine's code is kept as the last error.
-            if (num2 != 0)
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             // The buffer is sized exactly to the length the engine just reported, so text longer
@@ -96,16 +96,16 @@ namespace AudioDjStudio
             char[] buffer = new char[nBufferLength];
             // The second call fills the buffer and may rewrite nBufferLength. Only that many
             // characters are turned into the string.
-            num2 = this.m_djStudio.DJ.APEGetTextField((short) nField, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.APEGetTextField((short) nField, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // Only the first nBufferLength characters are used. Whitespace trimming then
                 // removes leading and trailing blanks from the field value.
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -115,16 +115,16 @@ namespace AudioDjStudio
             // The first argument selects which tag family's frame list is read. It must stay the
             // same as in APE_UniqueFramesCountGet, so that an index taken from the count is valid
             // here.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_APE, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_APE, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The string ends at the first NUL in the 0x400-character buffer, because this
                 // engine call reports no length back. Trim is then applied to it.
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -133,16 +133,16 @@ namespace AudioDjStudio
             // The selector must match APE_UniqueFramesIdGet. A negative return is an error code,
             // and it is also returned as the count, so callers must check for a value below zero
             // before looping.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_APE);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_APE);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 // On failure the returned "count" is the negative error code itself, never zero. A
                 // loop written as "for i < count" therefore simply does not run.
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string APE_UserFieldGet(string strFrameId)
@@ -150,34 +150,34 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // Here too the first call only measures: IntPtr.Zero means no data is copied, and
             // nBufferLength receives the size to allocate.
-            int num2 = this.m_djStudio.DJ.APEGetUserField(strFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.APEGetUserField(strFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.APEGetUserField(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.APEGetUserField(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public enumErrorCodes FLAC_PictureFrameBitmapGet(int nIndex, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            int num = 0;
+            int nBitmapHandle = 0;
             // The engine hands the bitmap handle back through a 32-bit int, which is then widened
             // to IntPtr. The original width and height are written by the engine, while the resize
             // values are only passed in.
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.FLACPictureFrameBitmapGet((short) nIndex, ref num, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.FLACPictureFrameBitmapGet((short) nIndex, ref nBitmapHandle, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
             // hBitmap is assigned even when the call fails, in which case it holds whatever the
-            // engine left in num, starting from 0.
-            hBitmap = (IntPtr) num;
+            // engine left in nBitmapHandle, starting from 0.
+            hBitmap = (IntPtr) nBitmapHandle;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -202,14 +202,14 @@ namespace AudioDjStudio
         {
             // A negative result is an error code and is returned in place of the count. Zero means
             // no pictures.
-            short num = this.m_djStudio.DJ.FLACPictureFrameCount();
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.FLACPictureFrameCount();
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string FLAC_PictureFrameInfoGet(int nIndex, enumId3v2FrameInfo nInfo)
@@ -218,25 +218,25 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // nBufferLength starts at the fixed buffer size. On success it holds the number of
             // characters written, which bounds the string built below.
-            int num2 = this.m_djStudio.DJ.FLACPictureFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.FLACPictureFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public enumErrorCodes FLAC_PictureFrameTypeGet(int nIndex, ref enumId3v2PictureType nPictureType)
         {
-            int num = 0;
+            int nType = 0;
             // The picture type comes back as an int and is cast to the enum without a range check,
             // so unknown values pass through unchanged.
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.FLACPictureFrameTypeGet((short) nIndex, ref num);
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.FLACPictureFrameTypeGet((short) nIndex, ref nType);
             // nPictureType is overwritten even when the call fails.
-            nPictureType = (enumId3v2PictureType) num;
+            nPictureType = (enumId3v2PictureType) nType;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -245,21 +245,21 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // The same measure-then-fill sequence as APE_UserFieldGet, keyed by a frame ID string
             // instead of an enum.
-            int num2 = this.m_djStudio.DJ.FLACGetUserField(strFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.FLACGetUserField(strFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.FLACGetUserField(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.FLACGetUserField(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -272,14 +272,14 @@ namespace AudioDjStudio
         public short FLAC_UniqueFramesCountGet()
         {
             // The selector value must stay paired with FLAC_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_FLAC);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_FLAC);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string FLAC_UniqueFramesIdGet(int nFrameIndex)
@@ -287,14 +287,14 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             // The same selector as FLAC_UniqueFramesCountGet. The string ends at the first NUL in the
             // buffer because no length is returned.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_FLAC, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_FLAC, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -304,14 +304,14 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // This uses a fixed 0x400-character buffer with no size query, so a field is limited
             // to what fits in that buffer.
-            int num2 = this.m_djStudio.DJ.ID3V1GetTextFrame((short) nField, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V1GetTextFrame((short) nField, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -319,14 +319,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2PictureFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2PictureFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -335,21 +335,21 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // Comment text can be long, so its length is asked for first and the buffer is
             // allocated to match.
-            int num2 = this.m_djStudio.DJ.ID3V2CommentFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.ID3V2CommentFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.ID3V2CommentFrameGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.ID3V2CommentFrameGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -357,14 +357,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2CommentFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2CommentFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -372,24 +372,24 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2CommercialFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2CommercialFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public enumErrorCodes ID3V2_CommercialFramePictureBitmapGet(int nIndex, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            int num = 0;
+            int nBitmapHandle = 0;
             // The same handle narrowing as FLAC_PictureFrameBitmapGet: the handle travels through
             // an int and is widened to IntPtr.
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2CommercialFramePictureBitmapGet((short) nIndex, ref num, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
-            hBitmap = (IntPtr) num;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2CommercialFramePictureBitmapGet((short) nIndex, ref nBitmapHandle, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            hBitmap = (IntPtr) nBitmapHandle;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -414,11 +414,11 @@ namespace AudioDjStudio
 
         public enumErrorCodes ID3V2_CommercialFrameReceivedAsGet(int nIndex, ref enumId3v2ReceivedAsType nReceivedAs)
         {
-            int num = 0;
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2CommercialFrameReceivedAsGet((short) nIndex, ref num);
+            int nType = 0;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2CommercialFrameReceivedAsGet((short) nIndex, ref nType);
             // The received-as value is cast without a range check and is written even when the
             // call fails.
-            nReceivedAs = (enumId3v2ReceivedAsType) num;
+            nReceivedAs = (enumId3v2ReceivedAsType) nType;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -426,23 +426,23 @@ namespace AudioDjStudio
         {
             // The engine reports the count as a short. It is widened into the caller's int, so it
             // never exceeds short.MaxValue.
-            short num = 0;
-            int num2 = 0;
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2EventTimingsFrameEventCountGet(ref num, ref num2);
-            nCount = num;
+            short nEventCount = 0;
+            int nFormat = 0;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2EventTimingsFrameEventCountGet(ref nEventCount, ref nFormat);
+            nCount = nEventCount;
             // The timestamp format tells how the positions returned by
             // ID3V2_EventTimingsFrameEventInfoGet are to be read.
-            nTimeStampFormat = (enumId3v2TimeStampFormats) num2;
+            nTimeStampFormat = (enumId3v2TimeStampFormats) nFormat;
             return this.m_djStudio.m_errorLast;
         }
 
         public enumErrorCodes ID3V2_EventTimingsFrameEventInfoGet(int nIndex, ref enumId3v2EventTimingTypes nEventTimingType, ref int nPositionInMs)
         {
-            int num = 0;
+            int nType = 0;
             // The position is written straight into the caller's variable. The event type goes
-            // through num and a cast.
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2EventTimingsFrameEventInfoGet((short) nIndex, ref num, ref nPositionInMs);
-            nEventTimingType = (enumId3v2EventTimingTypes) num;
+            // through nType and a cast.
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2EventTimingsFrameEventInfoGet((short) nIndex, ref nType, ref nPositionInMs);
+            nEventTimingType = (enumId3v2EventTimingTypes) nType;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -450,14 +450,14 @@ namespace AudioDjStudio
         {
             // A negative value is an error code returned as the count. Zero or above is the number
             // of frames with this ID.
-            short num = this.m_djStudio.DJ.ID3V2GetSpecificFrameCount(strFrameId);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.ID3V2GetSpecificFrameCount(strFrameId);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public enumErrorCodes ID3V2_GeneralObjectFrameFileGet(int nIndex, string strPathname)
@@ -473,14 +473,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2GeneralObjectFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2GeneralObjectFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -516,22 +516,22 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2OwnershipFrameInfoGet((short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2OwnershipFrameInfoGet((short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public enumErrorCodes ID3V2_PictureFrameBitmapGet(int nIndex, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            int num = 0;
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2PictureFrameBitmapGet((short) nIndex, ref num, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
-            hBitmap = (IntPtr) num;
+            int nBitmapHandle = 0;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2PictureFrameBitmapGet((short) nIndex, ref nBitmapHandle, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            hBitmap = (IntPtr) nBitmapHandle;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -556,9 +556,9 @@ namespace AudioDjStudio
 
         public enumErrorCodes ID3V2_PictureFrameTypeGet(int nIndex, ref enumId3v2PictureType nPictureType)
         {
-            int num = 0;
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2PictureFrameTypeGet((short) nIndex, ref num);
-            nPictureType = (enumId3v2PictureType) num;
+            int nType = 0;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2PictureFrameTypeGet((short) nIndex, ref nType);
+            nPictureType = (enumId3v2PictureType) nType;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -600,14 +600,14 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // This call takes nIndex as a short directly, with no cast, unlike the int-indexed
             // methods.
-            int num2 = this.m_djStudio.DJ.ID3V2PrivateFrameUrlGet(nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2PrivateFrameUrlGet(nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -619,13 +619,13 @@ namespace AudioDjStudio
 
         public enumErrorCodes ID3V2_SynchLyricsFrameInfoNumGet(int nIndex, ref enumId3v2SyncLyricsType nLyricsType, ref enumId3v2TimeStampFormats nTimeStampFormat)
         {
-            int num = 0;
-            int num2 = 0;
+            int nType = 0;
+            int nFormat = 0;
             // Both outputs come back as ints and are cast to their enums. They are assigned
             // whether or not the call succeeds.
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2SynchLyricsFrameInfoNumGet((short) nIndex, ref num, ref num2);
-            nLyricsType = (enumId3v2SyncLyricsType) num;
-            nTimeStampFormat = (enumId3v2TimeStampFormats) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.ID3V2SynchLyricsFrameInfoNumGet((short) nIndex, ref nType, ref nFormat);
+            nLyricsType = (enumId3v2SyncLyricsType) nType;
+            nTimeStampFormat = (enumId3v2TimeStampFormats) nFormat;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -633,14 +633,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2PopularimeterFrameEmailGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2PopularimeterFrameEmailGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -648,21 +648,21 @@ namespace AudioDjStudio
         {
             int nBufferLength = 0x400;
             // Lyrics can exceed a fixed buffer, so the size is queried first with IntPtr.Zero.
-            int num2 = this.m_djStudio.DJ.ID3V2SynchLyricsFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.ID3V2SynchLyricsFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.ID3V2SynchLyricsFrameGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.ID3V2SynchLyricsFrameGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -670,35 +670,35 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2SynchLyricsFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2SynchLyricsFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string ID3V2_UnsynchLyricsFrameGet(int nIndex)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2UnsynchLyricsFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.ID3V2UnsynchLyricsFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.ID3V2UnsynchLyricsFrameGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.ID3V2UnsynchLyricsFrameGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -706,35 +706,35 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2UnsynchLyricsFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2UnsynchLyricsFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string ID3V2_TermsOfUseFrameGet(int nIndex)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2TermsOfUseFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.ID3V2TermsOfUseFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.ID3V2TermsOfUseFrameGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.ID3V2TermsOfUseFrameGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -742,49 +742,49 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2TermsOfUseFrameLanguageGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2TermsOfUseFrameLanguageGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string ID3V2_TextFrameGet(string strFrameId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2GetTextFrame(strFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.ID3V2GetTextFrame(strFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.ID3V2GetTextFrame(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.ID3V2GetTextFrame(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public short ID3V2_UniqueFramesCountGet()
         {
             // The selector must match ID3V2_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_ID3V2);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_ID3V2);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string ID3V2_UniqueFramesIdGet(int nFrameIndex)
@@ -792,14 +792,14 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             // The same selector as ID3V2_UniqueFramesCountGet. The buffer up to the first NUL becomes
             // the string before trimming.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_ID3V2, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_ID3V2, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -808,14 +808,14 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
             // A URL is read into a fixed 0x400-character buffer without a size query.
-            int num2 = this.m_djStudio.DJ.ID3V2GetUrlFrame(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2GetUrlFrame(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -823,35 +823,35 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2UserTextFrameDescriptionGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2UserTextFrameDescriptionGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string ID3V2_UserTextFrameGet(int nIndex)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2UserTextFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.ID3V2UserTextFrameGet((short) nIndex, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.ID3V2UserTextFrameGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.ID3V2UserTextFrameGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -859,14 +859,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2UserURLFrameDescriptionGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2UserURLFrameDescriptionGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -874,14 +874,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.ID3V2UserURLFrameGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.ID3V2UserURLFrameGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -890,7 +890,7 @@ namespace AudioDjStudio
             int nBufferLength = 0;
             // Lyrics3 reports its size through a separate call instead of a null-buffer query.
             // Only the length written to nBufferLength is checked here, not the returned code.
-            short num2 = this.m_djStudio.DJ.LYRICS3GetLyricsSize(ref nBufferLength);
+            short nResult = this.m_djStudio.DJ.LYRICS3GetLyricsSize(ref nBufferLength);
             // A zero or negative size returns an empty string before any buffer is allocated.
             if (nBufferLength <= 0)
             {
@@ -898,35 +898,35 @@ namespace AudioDjStudio
             }
             // The buffer is sized from the reported length, so the whole lyrics text fits.
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.LYRICS3GetLyrics(buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.LYRICS3GetLyrics(buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string LYRICS3_TextFieldGet(enumTagFields nField)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.LYRICS3GetTextField((short) nField, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.LYRICS3GetTextField((short) nField, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.LYRICS3GetTextField((short) nField, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.LYRICS3GetTextField((short) nField, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -935,37 +935,37 @@ namespace AudioDjStudio
             int nBufferLength = 0x400;
             // The empty string is the second argument for every request made through this method.
             // Only the enum selects the field.
-            int num2 = this.m_djStudio.DJ.MP4GetTextField((short) nFrameId, "", IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.MP4GetTextField((short) nFrameId, "", IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
             // The same empty second argument must be passed as in the size query, so that both
             // calls address the same field.
-            num2 = this.m_djStudio.DJ.MP4GetTextField((short) nFrameId, "", buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.MP4GetTextField((short) nFrameId, "", buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public short MP4_UniqueFramesCountGet()
         {
             // The selector must match MP4_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_MP4);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_MP4);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string MP4_UniqueFramesIdGet(int nFrameIndex)
@@ -973,22 +973,22 @@ namespace AudioDjStudio
             char[] buffer = new char[0x400];
             // The same selector as MP4_UniqueFramesCountGet, and the buffer up to the first NUL is
             // used as the string.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_MP4, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_MP4, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public enumErrorCodes MP4_PictureFrameBitmapGet(int nIndex, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            int num = 0;
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.MP4PictureFrameBitmapGet((short) nIndex, ref num, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
-            hBitmap = (IntPtr) num;
+            int nBitmapHandle = 0;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.MP4PictureFrameBitmapGet((short) nIndex, ref nBitmapHandle, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            hBitmap = (IntPtr) nBitmapHandle;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -1013,98 +1013,98 @@ namespace AudioDjStudio
 
         public short MP4_PictureFrameCountGet()
         {
-            short num = this.m_djStudio.DJ.MP4PictureFrameCount();
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.MP4PictureFrameCount();
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string MP4_PictureFrameMimeGet(int nIndex)
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.MP4PictureFrameMimeGet((short) nIndex, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.MP4PictureFrameMimeGet((short) nIndex, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string OGG_TextFrameGet(enumOggFrames nFrameId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.OGGGetTextField((short) nFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.OGGGetTextField((short) nFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.OGGGetTextField((short) nFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.OGGGetTextField((short) nFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string OGG_UserFrameGet(string strFrameId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.OGGGetUserField(strFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.OGGGetUserField(strFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.OGGGetUserField(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.OGGGetUserField(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public short OGG_UniqueFramesCountGet()
         {
             // The selector must match OGG_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_OGG);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_OGG);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string OGG_UniqueFramesIdGet(int nFrameIndex)
         {
             char[] buffer = new char[0x400];
             // The same selector as OGG_UniqueFramesCountGet.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_OGG, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_OGG, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -1119,42 +1119,42 @@ namespace AudioDjStudio
         public string WAV_BextChunkTextFieldGet(enumBextChunkField nFieldId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.WAVBextChunkGetTextField((short) nFieldId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.WAVBextChunkGetTextField((short) nFieldId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.WAVBextChunkGetTextField((short) nFieldId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.WAVBextChunkGetTextField((short) nFieldId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string WAV_CartChunkTextFieldGet(enumCartChunkTextField nFieldId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.WAVCartChunkGetTextField((short) nFieldId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.WAVCartChunkGetTextField((short) nFieldId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.WAVCartChunkGetTextField((short) nFieldId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.WAVCartChunkGetTextField((short) nFieldId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -1165,14 +1165,14 @@ namespace AudioDjStudio
             // A single call returns both parts of a marker: the position in samples through the
             // ref argument and the label text in the buffer. The position may be written even when
             // the call fails.
-            int num2 = this.m_djStudio.DJ.WAVCartChunkGetTimerField((short) nField, ref nPositionInSamples, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.WAVCartChunkGetTimerField((short) nField, ref nPositionInSamples, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -1180,42 +1180,42 @@ namespace AudioDjStudio
         {
             int nBufferLength = 0x400;
             // The display text is measured first and then read into a buffer of exactly that size.
-            int num2 = this.m_djStudio.DJ.WAVDisplayChunkGetText(IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.WAVDisplayChunkGetText(IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.WAVDisplayChunkGetText(buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.WAVDisplayChunkGetText(buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public string WAV_ListInfoChunkFrameGet(string strFrameId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.WAVListInfoChunkGetTextField(strFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.WAVListInfoChunkGetTextField(strFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.WAVListInfoChunkGetTextField(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.WAVListInfoChunkGetTextField(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -1223,14 +1223,14 @@ namespace AudioDjStudio
         {
             char[] buffer = new char[0x400];
             // The selector must match WAV_ListInfoChunkUniqueFramesCountGet.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_WAV_LIST_INFO, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_WAV_LIST_INFO, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
@@ -1238,37 +1238,37 @@ namespace AudioDjStudio
         {
             // The selector must match WAV_ListInfoChunkUniqueFramesIdGet. A negative value is an
             // error code returned as the count.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_WAV_LIST_INFO);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_WAV_LIST_INFO);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string WMA_PictureFrameInfoGet(int nIndex, enumId3v2FrameInfo nInfo)
         {
             char[] buffer = new char[0x400];
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.WMAPictureFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.WMAPictureFrameInfoGet((short) nIndex, (short) nInfo, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public enumErrorCodes WMA_PictureFrameBitmapGet(int nIndex, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            int num = 0;
+            int nBitmapHandle = 0;
             // The handle travels through an int, as in the other picture-bitmap getters.
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.WMAPictureFrameBitmapGet((short) nIndex, ref num, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
-            hBitmap = (IntPtr) num;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.WMAPictureFrameBitmapGet((short) nIndex, ref nBitmapHandle, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            hBitmap = (IntPtr) nBitmapHandle;
             return this.m_djStudio.m_errorLast;
         }
 
@@ -1281,14 +1281,14 @@ namespace AudioDjStudio
 
         public short WMA_PictureFrameCountGet()
         {
-            short num = this.m_djStudio.DJ.WMAPictureFrameCount();
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.WMAPictureFrameCount();
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public enumErrorCodes WMA_PictureFrameMemoryFileGet(int nIndex, byte[] buffer, int nBufferLength)
@@ -1305,58 +1305,58 @@ namespace AudioDjStudio
 
         public enumErrorCodes WMA_PictureFrameTypeGet(int nIndex, ref enumId3v2PictureType nPictureType)
         {
-            int num = 0;
-            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.WMAPictureFrameTypeGet((short) nIndex, ref num);
-            nPictureType = (enumId3v2PictureType) num;
+            int nType = 0;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) this.m_djStudio.DJ.WMAPictureFrameTypeGet((short) nIndex, ref nType);
+            nPictureType = (enumId3v2PictureType) nType;
             return this.m_djStudio.m_errorLast;
         }
 
         public string WMA_TextFrameGet(string strFrameId)
         {
             int nBufferLength = 0x400;
-            int num2 = this.m_djStudio.DJ.WMAGetTextField(strFrameId, IntPtr.Zero, ref nBufferLength);
-            if (num2 != 0)
+            int nResult = this.m_djStudio.DJ.WMAGetTextField(strFrameId, IntPtr.Zero, ref nBufferLength);
+            if (nResult != 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
                 return "";
             }
             char[] buffer = new char[nBufferLength];
-            num2 = this.m_djStudio.DJ.WMAGetTextField(strFrameId, buffer, ref nBufferLength);
-            if (num2 == 0)
+            nResult = this.m_djStudio.DJ.WMAGetTextField(strFrameId, buffer, ref nBufferLength);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer, 0, nBufferLength);
-                return str.Trim();
+                string strValue = new string(buffer, 0, nBufferLength);
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
 
         public short WMA_UniqueFramesCountGet()
         {
             // The selector must match WMA_UniqueFramesIdGet.
-            short num = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_WMA);
-            if (num < 0)
+            short nCount = this.m_djStudio.DJ.TagsGetAllFramesCount((int)enumTagAvailable.TAG_FLAG_WMA);
+            if (nCount < 0)
             {
-                this.m_djStudio.m_errorLast = (enumErrorCodes) num;
+                this.m_djStudio.m_errorLast = (enumErrorCodes) nCount;
                 return (short) this.m_djStudio.m_errorLast;
             }
             this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return num;
+            return nCount;
         }
 
         public string WMA_UniqueFramesIdGet(int nFrameIndex)
         {
             char[] buffer = new char[0x400];
             // The same selector as WMA_UniqueFramesCountGet.
-            int num2 = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_WMA, (short) nFrameIndex, buffer, 0x400);
-            if (num2 == 0)
+            int nResult = this.m_djStudio.DJ.TagsGetUniqueFrame((int)enumTagAvailable.TAG_FLAG_WMA, (short) nFrameIndex, buffer, 0x400);
+            if (nResult == 0)
             {
                 this.m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string str = new string(buffer).Split('\0')[0];
-                return str.Trim();
+                string strValue = new string(buffer).Split('\0')[0];
+                return strValue.Trim();
             }
-            this.m_djStudio.m_errorLast = (enumErrorCodes) num2;
+            this.m_djStudio.m_errorLast = (enumErrorCodes) nResult;
             return "";
         }
     }
