@@ -53,12 +53,12 @@ namespace AudioDjStudio
             // A return of 0 means the load failed; only then is the engine's last error copied
             // into m_errorLast, so on success m_errorLast keeps whatever an earlier call left
             // there.
-            int rdo = m_djStudio.DJ.VSTLoad(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), strPathname);
+            int nIdVST = m_djStudio.DJ.VSTLoad(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), strPathname);
 
-            if (rdo == 0) m_djStudio.m_errorLast = (enumErrorCodes) m_djStudio.DJ.GetLastError();
+            if (nIdVST == 0) m_djStudio.m_errorLast = (enumErrorCodes) m_djStudio.DJ.GetLastError();
 
 
-            return rdo;
+            return nIdVST;
         }
 
 
@@ -75,12 +75,12 @@ namespace AudioDjStudio
 
             // Same contract as Load: a non-zero result is the identifier to pass to the other VST
             // members, 0 is failure with the reason read from the engine.
-            int rdo = m_djStudio.DJ.VSTEffectLoad(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), strPathname, bEnable);
+            int nIdVST = m_djStudio.DJ.VSTEffectLoad(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), strPathname, bEnable);
 
-            if (rdo == 0) m_djStudio.m_errorLast = (enumErrorCodes) m_djStudio.DJ.GetLastError();
+            if (nIdVST == 0) m_djStudio.m_errorLast = (enumErrorCodes) m_djStudio.DJ.GetLastError();
 
 
-            return rdo;
+            return nIdVST;
         }
 
 
@@ -172,20 +172,20 @@ namespace AudioDjStudio
 
             // Unlike the numeric getters, here 0 means success and any other value is the error
             // code itself.
-            int rdoInt = m_djStudio.DJ.VSTGetInfoStringDotNet((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nIdVST, (Int16)nInfo, charArray, (UInt32) 255);
+            int nResult = m_djStudio.DJ.VSTGetInfoStringDotNet((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nIdVST, (Int16)nInfo, charArray, 255);
 
-            if (rdoInt == 0)
+            if (nResult == 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The string is built from all 255 characters; the trailing null characters are
                 // dropped and Trim then strips surrounding whitespace, so a short value comes back
                 // without padding.
-                string rdo = new string(charArray);
-                return rdo.TrimEnd('\0').Trim();
+                string strInfo = new string(charArray);
+                return strInfo.TrimEnd('\0').Trim();
             }
             else
             {
-                m_djStudio.m_errorLast = (enumErrorCodes)rdoInt;
+                m_djStudio.m_errorLast = (enumErrorCodes)nResult;
                 // On failure an empty string is returned, so callers must check the last error to
                 // tell a failure from an empty value.
                 return "";
@@ -458,17 +458,17 @@ namespace AudioDjStudio
 
             // Same buffer and return rule as GetInfoString: 0 is success, anything else is the
             // error code and an empty string is returned.
-            int rdoInt = m_djStudio.DJ.VSTProgramParamGetInfoDotNet((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nIdVST, nProgramIndex, nParamIndex, (Int16)nInfo, charArray, (UInt32) 255);
+            int nResult = m_djStudio.DJ.VSTProgramParamGetInfoDotNet((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nIdVST, nProgramIndex, nParamIndex, (Int16)nInfo, charArray, 255);
 
-            if (rdoInt == 0)
+            if (nResult == 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string rdo = new string(charArray).Split('\0')[0];
-                return rdo.Trim();
+                string strInfo = new string(charArray).Split('\0')[0];
+                return strInfo.Trim();
             }
             else
             {
-                m_djStudio.m_errorLast = (enumErrorCodes)rdoInt;
+                m_djStudio.m_errorLast = (enumErrorCodes)nResult;
                 return "";
             }
         }
@@ -483,17 +483,17 @@ namespace AudioDjStudio
             char[] charArray = new char[255];
 
             // Same 255-character buffer and 0-means-success rule as the other string getters.
-            int rdoInt = m_djStudio.DJ.VSTProgramNameGetDotNet((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nIdVST, nProgramIndex, charArray, (UInt32) 255);
+            int nResult = m_djStudio.DJ.VSTProgramNameGetDotNet((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nIdVST, nProgramIndex, charArray, 255);
 
-            if (rdoInt == 0)
+            if (nResult == 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string rdo = new string(charArray).Split('\0')[0];
-                return rdo.Trim();
+                string strInfo = new string(charArray).Split('\0')[0];
+                return strInfo.Trim();
             }
             else
             {
-                m_djStudio.m_errorLast = (enumErrorCodes)rdoInt;
+                m_djStudio.m_errorLast = (enumErrorCodes)nResult;
                 return "";
             }
         }
@@ -558,12 +558,12 @@ namespace AudioDjStudio
 
             // Returns the new identifier, or 0 on failure with the reason taken from the engine;
             // nChannels is 1 or 2.
-            int rdo = m_djStudio.DJ.VSTCreateMidiInstrument((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), strPathname, nFrequency, nChannels);
+            int nIdVST = m_djStudio.DJ.VSTCreateMidiInstrument((Int16)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), strPathname, nFrequency, nChannels);
 
-            if (rdo == 0) m_djStudio.m_errorLast = (enumErrorCodes) m_djStudio.DJ.GetLastError();
+            if (nIdVST == 0) m_djStudio.m_errorLast = (enumErrorCodes) m_djStudio.DJ.GetLastError();
 
 
-            return rdo;
+            return nIdVST;
         }
 
 
