@@ -134,7 +134,7 @@ namespace AudioDjStudio
             }
             else
             {
-                color = Color.FromArgb(255, color32 & (int)255, (color32 & 65280) >> 8, (color32 & 16711680) >> 16);
+                color = Color.FromArgb(255, color32 & 255, (color32 & 65280) >> 8, (color32 & 16711680) >> 16);
             }
         }
 

@@ -382,7 +382,7 @@ namespace AudioDjStudio {
                         // the control-relative index in ev.nPlayerIndex.
                         short nP = (short)nWParam;
                         // Get Item URL
-                        DJ.GetInternetStreamFromPlaylist(nP, nItemIndex, szBuffer, (uint)20480);
+                        DJ.GetInternetStreamFromPlaylist(nP, nItemIndex, szBuffer, 20480);
                         ev.strItemURL = new string(szBuffer).Split('\0')[0];
                         ev.strItemURL = ev.strItemURL.Trim();
 
@@ -432,7 +432,7 @@ namespace AudioDjStudio {
 
                         // The tag lookup uses that engine player number, not the control-relative
                         // index in the event.
-                        DJ.PlaylistItemGetTagDotNet(nParam, evex.nItemIndex, szBuffer, (uint)20480);
+                        DJ.PlaylistItemGetTagDotNet(nParam, evex.nItemIndex, szBuffer, 20480);
                         evex.strTag = new string(szBuffer).Split('\0')[0];
                         evex.strTag = evex.strTag.Trim();
 
@@ -551,7 +551,7 @@ namespace AudioDjStudio {
                         // The BPM is split across lParam: the integer part is in the low word and
                         // the hundredths in the high word, both unsigned here. For lParam
                         // 0x00320078 that is 120 + 50/100 = 120.5.
-                        int nIntPart = (int)nLParam & 0x0000FFFF;
+                        int nIntPart = nLParam & 0x0000FFFF;
                         int nDecPart = (int)((nLParam & 0xFFFF0000) >> 16);
                         ev.fBPM = nIntPart + nDecPart / 100.0F;
 
@@ -1326,7 +1326,7 @@ namespace AudioDjStudio {
 
                         // lParam is a position used to find the cue point's name. The event's
                         // position is then read back from the engine by that name.
-                        DJ.CuePointsGetNameByPos(nParam, nP, szBuffer, (uint)20480);
+                        DJ.CuePointsGetNameByPos(nParam, nP, szBuffer, 20480);
                         ev.strCuePointName = new string(szBuffer).Split('\0')[0];
                         ev.strCuePointName = ev.strCuePointName.Trim();
                         ev.nPosition = DJ.CuePointsGetPos(nParam, ev.strCuePointName);
@@ -1372,7 +1372,7 @@ namespace AudioDjStudio {
 
                         short nSound = (short)nWParam;
 
-                        DJ.LrcFileTimeTagsGetAt(nSound, ev.nLineIndex, szBuffer, (uint)20480, ref ev.nPosition);
+                        DJ.LrcFileTimeTagsGetAt(nSound, ev.nLineIndex, szBuffer, 20480, ref ev.nPosition);
                         ev.strLine = new string(szBuffer).Split('\0')[0];
                         ev.strLine = ev.strLine.Trim();
 
@@ -1394,7 +1394,7 @@ namespace AudioDjStudio {
 
                         short nSound = (short)nWParam;
 
-                        DJ.LrcFileTimeTagsGetAt(nSound, ev.nLineIndex, szBuffer, (uint)20480, ref ev.nPosition);
+                        DJ.LrcFileTimeTagsGetAt(nSound, ev.nLineIndex, szBuffer, 20480, ref ev.nPosition);
                         ev.strLine = new string(szBuffer).Split('\0')[0];
                         ev.strLine = ev.strLine.Trim();
 
@@ -1417,7 +1417,7 @@ namespace AudioDjStudio {
                         short nSound = (short)nWParam;
 
                         // Enhanced tags also return the duration of the line portion.
-                        DJ.LrcFileTimeEnhancedTagsGetAt(nSound, ev.nLineIndex, szBuffer, (uint)20480, ref ev.nPosition,
+                        DJ.LrcFileTimeEnhancedTagsGetAt(nSound, ev.nLineIndex, szBuffer, 20480, ref ev.nPosition,
                             ref ev.nDuration);
                         ev.strLine = new string(szBuffer).Split('\0')[0];
                         ev.strLine = ev.strLine.Trim();
@@ -1437,11 +1437,9 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_PLAYER_START:
                     {
                         CastingEventArgs ev = new CastingEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
                         // Casting messages carry the casting unique ID as the full 32-bit wParam,
                         // so the player decoding of ed does not apply.
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
 
                         if (CastingPlayerStart != null)
                             CastingPlayerStart(this, ev);
@@ -1456,9 +1454,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_PLAYER_PERC:
                     {
                         CastingPercEventArgs ev = new CastingPercEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
                         ev.nPercentage = (short)nLParam;
 
                         if (CastingPlayerPerc != null)
@@ -1474,9 +1470,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_PLAYER_DONE:
                     {
                         CastingResultEventArgs ev = new CastingResultEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
                         // Casting done and stop results are also stored as the control's last
                         // error.
                         m_errorLast = (enumErrorCodes)nLParam;
@@ -1495,9 +1489,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_STREAM_MIXER_START:
                     {
                         CastingEventArgs ev = new CastingEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
 
                         if (CastingStreamMixerStart != null)
                             CastingStreamMixerStart(this, ev);
@@ -1512,9 +1504,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_STREAM_MIXER_STOP:
                     {
                         CastingResultEventArgs ev = new CastingResultEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
                         m_errorLast = (enumErrorCodes)nLParam;
                         ev.nResult = m_errorLast;
 
@@ -1531,9 +1521,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_LOOPBACK_START:
                     {
                         CastingEventArgs ev = new CastingEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
 
                         if (CastingWasapiLoopbackStart != null)
                             CastingWasapiLoopbackStart(this, ev);
@@ -1548,9 +1536,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_CASTING_LOOPBACK_STOP:
                     {
                         CastingResultEventArgs ev = new CastingResultEventArgs();
-                        Int32 id = new Int32();
-                        id = nWParam;
-                        ev.nCastingUniqueId = id;
+                        ev.nCastingUniqueId = nWParam;
                         m_errorLast = (enumErrorCodes)nLParam;
                         ev.nResult = m_errorLast;
 
@@ -1575,7 +1561,7 @@ namespace AudioDjStudio {
 
                         // lParam is a position used to look up the volume point's name; the
                         // point's parameters are then fetched by that name.
-                        DJ.VolumePointsGetNameByPos(nParam, nP, szBuffer, (uint)20480);
+                        DJ.VolumePointsGetNameByPos(nParam, nP, szBuffer, 20480);
                         ev.strVolumePointName = new string(szBuffer).Split('\0')[0];
                         ev.strVolumePointName = ev.strVolumePointName.Trim();
 
@@ -1679,7 +1665,7 @@ namespace AudioDjStudio {
                             ev.bConnected = true;
                         else
                             ev.bConnected = false;
-                        DJ.CastingWmaLastIP(ev.nCastingUniqueId, ev.bConnected, szBuffer, (uint)20480);
+                        DJ.CastingWmaLastIP(ev.nCastingUniqueId, ev.bConnected, szBuffer, 20480);
                         string strx = new string(szBuffer).Split('\0')[0];
                         ev.strIp = strx.Trim();
 
@@ -1932,7 +1918,7 @@ namespace AudioDjStudio {
                         MidiKeyboardNotificationEventArgs ev = new MidiKeyboardNotificationEventArgs();
                         // wParam carries the keyboard window handle. Only its low 32 bits survive,
                         // sign-extended into the IntPtr.
-                        ev.hWndKeyboard = new IntPtr((int)nWParam);
+                        ev.hWndKeyboard = new IntPtr(nWParam);
                         ev.nNote = (short)(nLParam & 0x0000FFFF);
 
                         // The high word of lParam holds status flags: bit 0 means pressed and bit
@@ -2640,7 +2626,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_TRACKSBOARD_MOUSE_ACTION:
                     {
                         short nP = (short)nWParam;
-                        int nPI = (int)nLParam;
+                        int nPI = nLParam;
 
                         JalteBex.MOUSE_ACTION_DESC_2 st = new JalteBex.MOUSE_ACTION_DESC_2();
 
@@ -2689,7 +2675,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_TRACKSBOARD_ITEM_CLICK:
                     {
                         short nP = (short)nWParam;
-                        int nPI = (int)nLParam;
+                        int nPI = nLParam;
 
                         JalteBex.MOUSE_ACTION_DESC_3 st = new JalteBex.MOUSE_ACTION_DESC_3();
 
@@ -2717,7 +2703,7 @@ namespace AudioDjStudio {
                 case DjMessages.UM_TRACKSBOARD_ITEM_DBLCLICK:
                     {
                         short nP = (short)nWParam;
-                        int nPI = (int)nLParam;
+                        int nPI = nLParam;
 
                         JalteBex.MOUSE_ACTION_DESC_3 st = new JalteBex.MOUSE_ACTION_DESC_3();
 
@@ -2875,7 +2861,7 @@ namespace AudioDjStudio {
                     {
                         SoundRecognizerEventArgs ev = new SoundRecognizerEventArgs();
 
-                        ev.nSessionUniqueId = (int)nWParam;
+                        ev.nSessionUniqueId = nWParam;
 
                         if (SoundRecognizerStarted != null)
                             SoundRecognizerStarted(this, ev);
@@ -2891,7 +2877,7 @@ namespace AudioDjStudio {
                     {
                         SoundRecognizerDoneEventArgs ev = new SoundRecognizerDoneEventArgs();
 
-                        ev.nSessionUniqueId = (int)nWParam;
+                        ev.nSessionUniqueId = nWParam;
 
                         // The same split applies here: bResult comes from the low 16 bits and
                         // nResult from all of lParam.

@@ -459,7 +459,7 @@ namespace AudioDjStudio
 			// The array length must equal the size passed to MidiMarkerGet, 2048, so the native
 			// side never writes past the buffer.
 			char[] strText = new char[2048];
-			if( DJ.MidiMarkerGet(GetInternalPlayerIndex(e.nPlayerIndex), (short)e.nMarkerType, nMarkerIndex, ref e.fPositionInMs, (short)1, ref e.nTrack, strText, (short)2048) != 0 )
+			if( DJ.MidiMarkerGet(GetInternalPlayerIndex(e.nPlayerIndex), (short)e.nMarkerType, nMarkerIndex, ref e.fPositionInMs, 1, ref e.nTrack, strText, 2048) != 0 )
 			{
 				return false ;
 			}

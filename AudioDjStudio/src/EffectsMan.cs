@@ -55,7 +55,7 @@ namespace AudioDjStudio {
 				// example, 112.5 becomes +12.5, 90 becomes -10 and 100 becomes 0. When the result
 				// is an error, fTempoPerc keeps whatever the caller passed in.
 				fValue = fValue - 100.0f;
-				fTempoPerc = (float)fValue;
+				fTempoPerc = fValue;
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 			} else m_djStudio.m_errorLast = (enumErrorCodes)fValue;
 
@@ -74,7 +74,7 @@ namespace AudioDjStudio {
 				// Rate uses the same 100-based scale as tempo, so 105 becomes +5 and 95 becomes
 				// -5.
 				fValue = fValue - 100.0f;
-				fRatePerc = (float)fValue;
+				fRatePerc = fValue;
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 			} else m_djStudio.m_errorLast = (enumErrorCodes)fValue;
 

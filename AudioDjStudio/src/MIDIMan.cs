@@ -158,7 +158,7 @@ namespace AudioDjStudio
             short nRes = m_djStudio.DJ.MidiSoundFontDefaultGet(strValue, 1024); 
             // Only a zero result counts as success. Any other value is cast directly to
             // enumErrorCodes.
-            if (nRes == (short)0)  // 0 means no error
+            if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 // The string is built from the whole 1024-char array, cut at the first NUL and
@@ -259,7 +259,7 @@ namespace AudioDjStudio
         {
             char[] strValue = new char[1024];
             short nRes = m_djStudio.DJ.MidiSoundFontPresetDescGet(nUniqueId, nPreset, nBank, strValue, 1024); 
-            if (nRes == (short)0)  // 0 means no error
+            if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 string strValue1 = new string(strValue).Split('\0')[0];
@@ -276,7 +276,7 @@ namespace AudioDjStudio
         {
             char[] strValue = new char[1024];
             short nRes = m_djStudio.DJ.MidiSoundFontInfoStringGet(nUniqueId, (short)nInfo, strValue, 1024); 
-            if (nRes == (short)0)  // 0 means no error
+            if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 string strValue1 = new string(strValue).Split('\0')[0];
@@ -511,7 +511,7 @@ namespace AudioDjStudio
         {
             char[] strValue = new char[1024];
             short nRes = m_djStudio.DJ.MidiNotificationsEnumItemGet((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), (short)nMarkerType, nMarkerIndex, ref fPosition, (short)nPositionUnit, ref nTrack, strValue, 1024); 
-            if (nRes == (short)0)  // 0 means no error
+            if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 string strValue1 = new string(strValue).Split('\0')[0];
@@ -631,7 +631,7 @@ namespace AudioDjStudio
         {
             char[] strValue = new char[1024];
             short nRes = m_djStudio.DJ.MidiTrackTagsItemGet((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nItemIndex, strValue, 1024); 
-            if (nRes == (short)0)  // 0 means no error
+            if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 string strValue1 = new string(strValue).Split('\0')[0];
@@ -832,7 +832,7 @@ namespace AudioDjStudio
             {
                 bIsStarted = true; 
             }
-            if (nRes == (short)0)  // 0 means no error
+            if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 string strValue1 = new string(strValue).Split('\0')[0];
