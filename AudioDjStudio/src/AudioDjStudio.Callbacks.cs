@@ -20,16 +20,16 @@ namespace AudioDjStudio
         {
             // Player indexes are relative to this control. Adding m_nFirstPlayerID gives the
             // engine-wide ID, and the short cast wraps if the sum exceeds 32767.
-            int nTmp = DJ.MPXInvertChannels((short)(m_nFirstPlayerID + nPlayerIndex), bInvertChannels);
+            int nResult = DJ.MPXInvertChannels((short)(m_nFirstPlayerID + nPlayerIndex), bInvertChannels);
             // The native call may return a positive value on success, so any non-negative result
             // is folded to ERR_NOERROR. Only negative results are kept as error codes.
-            if (nTmp >= 0)
+            if (nResult >= 0)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
             }
             else
             {
-                m_errorLast = (enumErrorCodes)nTmp;
+                m_errorLast = (enumErrorCodes)nResult;
             }
 
 
@@ -417,12 +417,12 @@ namespace AudioDjStudio
 
         public bool IsDirectShowLoadedFile(short nPlayerIndex)
         {
-            int nTmp = DJ.IsDirectShowLoadedFile((short)(m_nFirstPlayerID + nPlayerIndex));
+            int nResult = DJ.IsDirectShowLoadedFile((short)(m_nFirstPlayerID + nPlayerIndex));
 
 
             // Any non-zero native result counts as true, so a negative error code also reads as
             // true.
-            return (nTmp != 0 ? true : false);
+            return (nResult != 0 ? true : false);
         }
         
         public enumErrorCodes LoadSoundFromZip(short nPlayerIndex, string strZipPathname,  string szPassword, string szEntryName, bool bFailOnLowMemory)

@@ -661,21 +661,21 @@ namespace AudioDjStudio
 
         public enumErrorCodes StreamVolumeSmoothingSet(short nPlayerIndex, bool bFadeIn, int nSlideDuration, enumVolumeCurves nCurveType, int nDesignerUniqueId)
         {
-            short bFadeInTmp = 1;
+            short nFadeOut = 1;
             if (bFadeIn == true)
-                bFadeInTmp = 0;
+                nFadeOut = 0;
 
-            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurveDes((short)(m_nFirstPlayerID + (int)nPlayerIndex), bFadeInTmp, nSlideDuration, (short)nCurveType, (int)nDesignerUniqueId);
+            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurveDes((short)(m_nFirstPlayerID + (int)nPlayerIndex), nFadeOut, nSlideDuration, (short)nCurveType, (int)nDesignerUniqueId);
             return m_errorLast;
         }
 
         public enumErrorCodes StreamVolumeSmoothingSetEx(short nPlayerIndex, bool bFadeIn, int nSlideDuration, enumVolumeCurves nCurveType, int nLeftX, int nLeftY, int nRightX, int nRightY)
         {
-            short bFadeInTmp = 1;
+            short nFadeOut = 1;
             if (bFadeIn == true)
-                bFadeInTmp = 0;
+                nFadeOut = 0;
 
-            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurve((short)(m_nFirstPlayerID + (int)nPlayerIndex), bFadeInTmp, nSlideDuration, (short)nCurveType, (short)nLeftX, (short)nLeftY, (short)nRightX, (short)nRightY);
+            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurve((short)(m_nFirstPlayerID + (int)nPlayerIndex), nFadeOut, nSlideDuration, (short)nCurveType, (short)nLeftX, (short)nLeftY, (short)nRightX, (short)nRightY);
             return m_errorLast;
         }
         public enumErrorCodes PlayListNextIndexGet(short nPlayerIndex, ref int nIndex)

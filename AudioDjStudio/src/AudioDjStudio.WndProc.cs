@@ -1666,8 +1666,8 @@ namespace AudioDjStudio {
                         else
                             ev.bConnected = false;
                         DJ.CastingWmaLastIP(ev.nCastingUniqueId, ev.bConnected, szBuffer, 20480);
-                        string strx = new string(szBuffer).Split('\0')[0];
-                        ev.strIp = strx.Trim();
+                        string strIp = new string(szBuffer).Split('\0')[0];
+                        ev.strIp = strIp.Trim();
 
                         if (WmaNetworkClientConnect != null)
                             WmaNetworkClientConnect(this, ev);
@@ -2094,23 +2094,23 @@ namespace AudioDjStudio {
                     {
                         int nUniqueID = nLParam;
                         IntPtr hWnd = IntPtr.Zero;
-                        JalteBex.MOUSE_ACTION_DESC_2 st = new JalteBex.MOUSE_ACTION_DESC_2();
+                        JalteBex.MOUSE_ACTION_DESC_2 mouseAction = new JalteBex.MOUSE_ACTION_DESC_2();
 
                         // lParam is the unique ID of a mouse action whose details come from the
                         // engine. A non-zero return drops the message without an event.
-                        if (DJ.WaveformScrollerMouseActionGet(nUniqueID, st, ref hWnd) != 0)
+                        if (DJ.WaveformScrollerMouseActionGet(nUniqueID, mouseAction, ref hWnd) != 0)
                             break;
 
                         WaveScrollerMouseNotificationEventArgs ev = new WaveScrollerMouseNotificationEventArgs();
 
                         ev.nPlayerIndex = ed.nPlayerIndex;
                         ev.hWndWaveformScroller = hWnd;
-                        ev.nAction = (enumMouseActions)st.nAction;
-                        ev.nFlags = st.nFlags;
-                        ev.xPos = st.xPos;
-                        ev.yPos = st.yPos;
-                        ev.nPressPosInPix = st.nPressPosInPix;
-                        ev.nPressPosInMs = st.nPressPosInMs;
+                        ev.nAction = (enumMouseActions)mouseAction.nAction;
+                        ev.nFlags = mouseAction.nFlags;
+                        ev.xPos = mouseAction.xPos;
+                        ev.yPos = mouseAction.yPos;
+                        ev.nPressPosInPix = mouseAction.nPressPosInPix;
+                        ev.nPressPosInMs = mouseAction.nPressPosInMs;
 
                         if (WaveScrollerMouseNotification != null)
                             WaveScrollerMouseNotification(this, ev);
@@ -2403,8 +2403,8 @@ namespace AudioDjStudio {
                         evx.nUniqueId = nWParam;
                         // The length is passed by ref, but its value after the call is not read.
                         // The string ends at the first NUL in the buffer.
-                        int iReallyWriteableLen = 20480;
-                        DJ.DownloaderSessionPathnameGet(evx.nUniqueId, szBuffer, ref iReallyWriteableLen);
+                        int nBufferLength = 20480;
+                        DJ.DownloaderSessionPathnameGet(evx.nUniqueId, szBuffer, ref nBufferLength);
                         evx.strPathname = new string(szBuffer).Split('\0')[0];
                         evx.strPathname = evx.strPathname.Trim();
 
@@ -2549,10 +2549,10 @@ namespace AudioDjStudio {
 
                         // The high word is a flag. A positive value means the move was made from
                         // code; 0, or a negative value from 0x8000 upward, means it was not.
-                        short nFmark = (short)(((long)(nLParam & 0xFFFF0000) >> 16));
+                        short nMovedByCode = (short)(((long)(nLParam & 0xFFFF0000) >> 16));
 
                         ev.bMovedByCode = false;
-                        if (nFmark > 0)
+                        if (nMovedByCode > 0)
                             ev.bMovedByCode = true;
 
                         if (TracksBoardItemMoving != null)
@@ -2607,11 +2607,11 @@ namespace AudioDjStudio {
                         ev.nUniqueID = (short)(nLParam & 0x0000FFFF);
 
                         // The high word is read signed, so 0xFFFF arrives as -1.
-                        short v = (short)(((long)(nLParam & 0xFFFF0000) >> 16));
-                        if (v == -1)
+                        short nVolumePoint = (short)(((long)(nLParam & 0xFFFF0000) >> 16));
+                        if (nVolumePoint == -1)
                             ev.nVolumePoint = -1;
                         else
-                            ev.nVolumePoint = v;
+                            ev.nVolumePoint = nVolumePoint;
 
                         if (TracksBoardItemVolumeChanged != null)
                             TracksBoardItemVolumeChanged(this, ev);
@@ -2626,23 +2626,23 @@ namespace AudioDjStudio {
                 case DjMessages.UM_TRACKSBOARD_MOUSE_ACTION:
                     {
                         short nP = (short)nWParam;
-                        int nPI = nLParam;
+                        int nMouseActionId = nLParam;
 
-                        JalteBex.MOUSE_ACTION_DESC_2 st = new JalteBex.MOUSE_ACTION_DESC_2();
+                        JalteBex.MOUSE_ACTION_DESC_2 mouseAction = new JalteBex.MOUSE_ACTION_DESC_2();
 
                         // lParam identifies the mouse action. A non-zero return drops the message
                         // without an event.
-                        if (DJ.TrackBoardMouseActionGet(nP, nPI, st) != 0)
+                        if (DJ.TrackBoardMouseActionGet(nP, nMouseActionId, mouseAction) != 0)
                             break;
 
                         TracksBoardMouseNotificationEventArgs ev = new TracksBoardMouseNotificationEventArgs();
 
-                        ev.nAction = (enumMouseActions)st.nAction;
-                        ev.nFlags = st.nFlags;
-                        ev.xPos = st.xPos;
-                        ev.yPos = st.yPos;
-                        ev.nPressPosInPix = st.nPressPosInPix;
-                        ev.nPressPosInMs = st.nPressPosInMs;
+                        ev.nAction = (enumMouseActions)mouseAction.nAction;
+                        ev.nFlags = mouseAction.nFlags;
+                        ev.xPos = mouseAction.xPos;
+                        ev.yPos = mouseAction.yPos;
+                        ev.nPressPosInPix = mouseAction.nPressPosInPix;
+                        ev.nPressPosInMs = mouseAction.nPressPosInMs;
 
                         if (TracksBoardMouseNotification != null)
                             TracksBoardMouseNotification(this, ev);
@@ -2675,20 +2675,20 @@ namespace AudioDjStudio {
                 case DjMessages.UM_TRACKSBOARD_ITEM_CLICK:
                     {
                         short nP = (short)nWParam;
-                        int nPI = nLParam;
+                        int nMouseActionId = nLParam;
 
-                        JalteBex.MOUSE_ACTION_DESC_3 st = new JalteBex.MOUSE_ACTION_DESC_3();
+                        JalteBex.MOUSE_ACTION_DESC_3 mouseAction = new JalteBex.MOUSE_ACTION_DESC_3();
 
                         // A non-zero return drops the message; the clicked item's ID and button
                         // come from the engine.
-                        if (DJ.TrackBoardMouseActionGet3(nP, nPI, st) != 0)
+                        if (DJ.TrackBoardMouseActionGet3(nP, nMouseActionId, mouseAction) != 0)
                             break;
 
                         TracksBoardItemClickEventArgs ev = new TracksBoardItemClickEventArgs();
 
-                        ev.nButton = (enumMouseButtons)st.nAction;
-                        ev.nUniqueID = st.nUniqueIdGraphItem;
-                        ev.nPressPosInMs = st.nPressPosInMs;
+                        ev.nButton = (enumMouseButtons)mouseAction.nAction;
+                        ev.nUniqueID = mouseAction.nUniqueIdGraphItem;
+                        ev.nPressPosInMs = mouseAction.nPressPosInMs;
 
                         if (TracksBoardItemClick != null)
                             TracksBoardItemClick(this, ev);
@@ -2703,18 +2703,18 @@ namespace AudioDjStudio {
                 case DjMessages.UM_TRACKSBOARD_ITEM_DBLCLICK:
                     {
                         short nP = (short)nWParam;
-                        int nPI = nLParam;
+                        int nMouseActionId = nLParam;
 
-                        JalteBex.MOUSE_ACTION_DESC_3 st = new JalteBex.MOUSE_ACTION_DESC_3();
+                        JalteBex.MOUSE_ACTION_DESC_3 mouseAction = new JalteBex.MOUSE_ACTION_DESC_3();
 
-                        if (DJ.TrackBoardMouseActionGet3(nP, nPI, st) != 0)
+                        if (DJ.TrackBoardMouseActionGet3(nP, nMouseActionId, mouseAction) != 0)
                             break;
 
                         TracksBoardItemClickEventArgs ev = new TracksBoardItemClickEventArgs();
 
-                        ev.nButton = (enumMouseButtons)st.nAction;
-                        ev.nUniqueID = st.nUniqueIdGraphItem;
-                        ev.nPressPosInMs = st.nPressPosInMs;
+                        ev.nButton = (enumMouseButtons)mouseAction.nAction;
+                        ev.nUniqueID = mouseAction.nUniqueIdGraphItem;
+                        ev.nPressPosInMs = mouseAction.nPressPosInMs;
 
                         if (TracksBoardItemDblClick != null)
                             TracksBoardItemDblClick(this, ev);

@@ -714,8 +714,8 @@ namespace AudioDjStudio
 		{
 			// The size is passed to the engine as the capacity of the shared szBuffer and may be
 			// changed by the call.
-			int nBufferLengthInBytes = 20480;
-			int rc = m_djStudio.DJ.DownloaderSessionPathnameGet( nDllSessionUniqueId, m_djStudio.szBuffer, ref nBufferLengthInBytes );
+			int nBufferLength = 20480;
+			int rc = m_djStudio.DJ.DownloaderSessionPathnameGet( nDllSessionUniqueId, m_djStudio.szBuffer, ref nBufferLength );
 			if ( rc == 0L )
 			{
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;

@@ -808,15 +808,15 @@ namespace AudioDjStudio
         /// </summary>
         public string InputDevicesInfoGet(int nIndex, ref int nManufacturerId, ref int nProductId, ref bool bIsEnabled, ref bool bIsStarted)
         {
-            int nTemp1, nTemp2; 
-            nTemp1 = nTemp2 = 0; 
+            int nIsEnabled, nIsStarted; 
+            nIsEnabled = nIsStarted = 0; 
             char[] strValue = new char[1024];
             // nIndex is narrowed to short. The manufacturer and product IDs are written directly
             // by the engine.
-            short nRes = m_djStudio.DJ.MidiInputDevicesInfoGet((short)nIndex, ref nManufacturerId, ref nProductId, ref nTemp1, ref nTemp2, strValue, 1024); 
+            short nRes = m_djStudio.DJ.MidiInputDevicesInfoGet((short)nIndex, ref nManufacturerId, ref nProductId, ref nIsEnabled, ref nIsStarted, strValue, 1024); 
             // Both flags are assigned before nRes is checked, so they are overwritten even when
             // the call fails.
-            if (nTemp1 == 0)
+            if (nIsEnabled == 0)
             {
                 bIsEnabled = false; 
             }
@@ -824,7 +824,7 @@ namespace AudioDjStudio
             {
                 bIsEnabled = true; 
             }
-            if (nTemp2 == 0)
+            if (nIsStarted == 0)
             {
                 bIsStarted = false; 
             }

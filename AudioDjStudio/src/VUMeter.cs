@@ -46,15 +46,15 @@ namespace AudioDjStudio
             JalteBex.VU_PARAMS_DESC paramObj = new JalteBex.VU_PARAMS_DESC();
             m_djStudio.GetConfigFeedback(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), ref paramObj);
 
-            Color clrRdo;
+            Color clrResult;
             Int32 nR, nG, nB;
 
             if (! m_djStudio.GetRGB(paramObj.colorBackground, out nR, out nG, out nB))
-                clrRdo = Color.Empty;
+                clrResult = Color.Empty;
             else
-                clrRdo = Color.FromArgb(255, nR, nG, nB);
+                clrResult = Color.FromArgb(255, nR, nG, nB);
 
-            return clrRdo;
+            return clrResult;
         }
 
         /// <summary>
@@ -79,15 +79,15 @@ namespace AudioDjStudio
             JalteBex.VU_PARAMS_DESC paramObj = new JalteBex.VU_PARAMS_DESC();
             m_djStudio.GetConfigFeedback(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), ref paramObj);
 
-            Color clrRdo;
+            Color clrResult;
             Int32 nR, nG, nB;
 
             if (! m_djStudio.GetRGB(paramObj.colorPeaks, out nR, out nG, out nB))
-                clrRdo = Color.Empty;
+                clrResult = Color.Empty;
             else
-                clrRdo = Color.FromArgb(255, nR, nG, nB);
+                clrResult = Color.FromArgb(255, nR, nG, nB);
 
-            return clrRdo;
+            return clrResult;
         }
 
         /// <summary>
@@ -109,15 +109,15 @@ namespace AudioDjStudio
             JalteBex.VU_PARAMS_DESC paramObj = new JalteBex.VU_PARAMS_DESC();
             m_djStudio.GetConfigFeedback(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), ref paramObj);
 
-            Color clrRdo;
+            Color clrResult;
             Int32 nR, nG, nB;
 
             if (! m_djStudio.GetRGB(paramObj.colorBands, out nR, out nG, out nB))
-                clrRdo = Color.Empty;
+                clrResult = Color.Empty;
             else
-                clrRdo = Color.FromArgb(255, nR, nG, nB);
+                clrResult = Color.FromArgb(255, nR, nG, nB);
 
-            return clrRdo;
+            return clrResult;
         }
 
         /// <summary>

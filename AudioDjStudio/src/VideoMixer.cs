@@ -43,14 +43,14 @@ namespace AudioDjStudio
       IntPtr hInstance = System.Runtime.InteropServices.Marshal.GetHINSTANCE(System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0]);
       // Zero means failure; any other value is the mixer identifier that later calls take as
       // nMixerUniqueId.
-      int result = m_djStudio.DJ.VideoMixerCreate(hInstance, (int)m_djStudio.Handle, (int)hWndParent, nLeft, nTop, nWidth, nHeight, m_djStudio.ColorToInt(colorBackground));
-      if (result == 0)
+      int nMixerUniqueId = m_djStudio.DJ.VideoMixerCreate(hInstance, (int)m_djStudio.Handle, (int)hWndParent, nLeft, nTop, nWidth, nHeight, m_djStudio.ColorToInt(colorBackground));
+      if (nMixerUniqueId == 0)
       {
         // On failure the detail comes from the engine's GetLastError. On success m_errorLast is
         // left as it was, so the return value is the only success signal.
         m_djStudio.m_errorLast = (enumErrorCodes)m_djStudio.DJ.GetLastError();
       }
-      return result;
+      return nMixerUniqueId;
     }
 
     /// <summary>
