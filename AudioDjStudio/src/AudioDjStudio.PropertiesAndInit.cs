@@ -706,8 +706,7 @@ namespace AudioDjStudio
 
         public string GetControlVersion()
         {
-            string result = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileVersion;
-            return result;
+            return FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileVersion;
         }
 
         /// <summary>
@@ -715,14 +714,12 @@ namespace AudioDjStudio
         /// </summary>
         public string GetEngineVersion()
         {
-            string result = JalteBex.DJ.GetVersion().Replace(",", ".").Replace(" ", "");
-            return result;
+            return JalteBex.DJ.GetVersion().Replace(",", ".").Replace(" ", "");
         }
 
         public Int16 GetMaxAvailablePlayers()
         {
-            Int16 nResult = JalteBex.DJ.DotNetGetMaxPlayers();
-            return nResult;
+            return JalteBex.DJ.DotNetGetMaxPlayers();
         }
 
         public Int16 InitSoundSystem(Int16 nTotalPlayers, Int16 nOutput0, Int16 nOutput1, Int16 nOutput2, Int16 nOutput3)

@@ -219,8 +219,7 @@ namespace AudioDjStudio
 		public bool	IsDirectX8Available()
 		{
 			m_errorLast = enumErrorCodes.ERR_NOERROR;
-			bool bResult = DJ.IsDX8Available(0);
-			return bResult; 
+			return DJ.IsDX8Available(0);
 		}
 
 
@@ -230,8 +229,7 @@ namespace AudioDjStudio
 		/// </summary>
 		public bool	IsWmaAvailable()
 		{
-			bool bResult = DJ.IsWmaAvailable();
-			return bResult;
+			return DJ.IsWmaAvailable();
 		}
 
 		///////////////////////////////// INTERNET //////////////////////////////
