@@ -368,7 +368,7 @@ namespace JalteBex
 		public static extern int CastingWmaConnectedIPGetCount(int nCastingUniqueId);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int CastingWmaConnectedIPGetDesc(int nCastingUniqueId, int nIndexIP, [In, Out] char[] szBuffer, uint u);
+		public static extern int CastingWmaConnectedIPGetDesc(int nCastingUniqueId, int nIndexIP, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short CastingWmaGetInfo(int nCastingUniqueId, ref int nConnectedClients, ref int nOutputPort);
@@ -557,7 +557,7 @@ namespace JalteBex
 		public static extern short DownloaderSessionGetDataSize(int nValue1, string strValue1, string strValue2, string strValue3, ref int nValue2, ref int nValue3, byte[] pBuffer, ref int nValue4);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int DownloaderSessionPathnameGet(int nUniqueId, [In, Out] char[] szBuffer, ref int iReallyWriteableLen);
+		public static extern int DownloaderSessionPathnameGet(int nUniqueId, [In, Out] char[] szBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short DownloaderSessionStartToFile(int nValue1, string strValue1, string strValue2, string strValue3, int nValue2, string strValue4, bool bValue, ref int nValue3, ref short nValue4);
@@ -761,16 +761,16 @@ namespace JalteBex
 		public static extern uint GetCdCoverPictureURLDotNet(short nCdDriveIndex, short nCoverSize, [In, Out] char[] szBuffer, int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetCdDriveDescDotNet(short nDriveIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetCdDriveDescDotNet(short nDriveIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetCdDriveLetterDotNet(short nDriveIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetCdDriveLetterDotNet(short nDriveIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short GetCdDrivesCount();
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetCdIdentificationDotNet(short nDriveIndex, short nIdentType, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetCdIdentificationDotNet(short nDriveIndex, short nIdentType, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short GetCdNumTracks(short nDriveIndex);
@@ -923,10 +923,10 @@ namespace JalteBex
 		public static extern uint GetFileNumericInfo(short nPlayerIndex, short pfiChannels);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short GetFileStringInfoDotNet(short nPlayerIndex, short pfiWavListInfo, [In, Out] char[] szBuffer, uint u);
+		public static extern short GetFileStringInfoDotNet(short nPlayerIndex, short nInfoField, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int GetFileTagField(short nPlayerIndex, short nField, [In, Out] char[] szBuffer, uint u);
+		public static extern int GetFileTagField(short nPlayerIndex, short nField, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short GetFileType(short nPlayerIndex);
@@ -974,7 +974,7 @@ namespace JalteBex
 		public static extern uint GetLoadedSoundFileDotNet(short nPlayerIndex, [In, Out] char[] szBuffer, int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetMixerDescDotNet(short nMixerIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetMixerDescDotNet(short nMixerIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short GetMixerMute(short nIndex, int nValue);
@@ -995,7 +995,7 @@ namespace JalteBex
 		public static extern int GetMp3Tag2Size(short nPlayerIndex);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetOutputDescDotNet(short nOutputIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetOutputDescDotNet(short nOutputIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short GetOutputDevice(short nPlayerIndex);
@@ -1019,7 +1019,7 @@ namespace JalteBex
 		public static extern short GetOutputSpeakersCount(short nOutputIndex);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetOutputUniqueIDDotNet(short nOutputIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetOutputUniqueIDDotNet(short nOutputIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int GetOutputsCount();
@@ -1070,7 +1070,7 @@ namespace JalteBex
 		public static extern int GetSoundFileDuration(string strPathname);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int GetSoundLyrics(short nPlayerIndex, [In, Out] char[] szLyrics, uint u);
+		public static extern int GetSoundLyrics(short nPlayerIndex, [In, Out] char[] szLyrics, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int GetSoundOriginalDuration(short nPlayer);
@@ -1103,7 +1103,7 @@ namespace JalteBex
 		public static extern short GetStatus(short nPlayerIndex);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern uint GetTagStringDotNet(short nPlayerIndex, short nTagType, short nStringIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern uint GetTagStringDotNet(short nPlayerIndex, short nTagType, short nStringIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern float GetTempoPerc(short nPlayerIndex);
@@ -1121,7 +1121,7 @@ namespace JalteBex
 		public static extern int GetWavChunkNumericInfo(short nPlayerIndex, short nInfoField);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int GetWavChunkStringInfoDotNet(short nPlayerIndex, short nInfoField, [In, Out] char[] szBuffer, uint u);
+		public static extern int GetWavChunkStringInfoDotNet(short nPlayerIndex, short nInfoField, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int GraphicBarCreateDotNet(int hWndParent, int hWnd, int nLeft, int nTop, int nWidth, int nHeight, int nColorTransparent);
@@ -1193,7 +1193,7 @@ namespace JalteBex
 		public static extern short ID3V2CommercialFrameReceivedAsGet(short nIndex, ref int nValue);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short ID3V2EventTimingsFrameEventCountGet(ref short nValue, ref int num2);
+		public static extern short ID3V2EventTimingsFrameEventCountGet(ref short nCount, ref int nTimeStampFormat);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern short ID3V2EventTimingsFrameEventInfoGet(short nIndex, ref int nValue, ref int nPositionInMs);
@@ -1283,7 +1283,7 @@ namespace JalteBex
 		public static extern int ID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] pBuffer, ref int nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nValue, ref int num2);
+		public static extern short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nLyricsType, ref int nTimeStampFormat);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength);
@@ -2519,7 +2519,7 @@ namespace JalteBex
 		public static extern short SetPlayerPreAmplifierValue(short nPlayerIndex, float fValue, short nScaleType);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern int SetPlayerVolume(short nPlayerIndex, float nValue, short nScaleType);
+		public static extern int SetPlayerVolume(short nPlayerIndex, float fValue, short nScaleType);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int SetPlayerVolumeDS(short nPlayerIndex, float fValue, short nScaleType);
@@ -3602,7 +3602,7 @@ namespace JalteBex
 		public static extern short VolumePointsGetNameByPos(short nPlayer, int nValue, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
-		public static extern short VolumePointsGetNameByPosNoSubPoints(short nPlayerIndex, int nIndex, [In, Out] char[] szBuffer, uint u);
+		public static extern short VolumePointsGetNameByPosNoSubPoints(short nPlayerIndex, int nIndex, [In, Out] char[] szBuffer, uint nBufferLength);
 
 		[DllImport(DllName, CharSet = CharSet.Unicode)]
 		public static extern int VstIdGetAt(short nVstItem);

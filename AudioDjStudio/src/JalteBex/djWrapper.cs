@@ -591,9 +591,9 @@ namespace JalteBex
 			return DJ.CastingWmaConnectedIPGetCount(nCastingUniqueId);
 		}
 
-		public virtual int CastingWmaConnectedIPGetDesc(int nCastingUniqueId, int nIndexIP, char[] szBuffer, uint u)
+		public virtual int CastingWmaConnectedIPGetDesc(int nCastingUniqueId, int nIndexIP, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.CastingWmaConnectedIPGetDesc(nCastingUniqueId, nIndexIP, szBuffer, u);
+			return DJ.CastingWmaConnectedIPGetDesc(nCastingUniqueId, nIndexIP, szBuffer, nBufferLength);
 		}
 
 		public virtual short CastingWmaGetInfo(int nCastingUniqueId, ref int nConnectedClients, ref int nOutputPort)
@@ -906,9 +906,9 @@ namespace JalteBex
 			return DJ.DownloaderSessionGetDataSize(nValue1, strValue1, strValue2, strValue3, ref nValue2, ref nValue3, pBuffer, ref nValue4);
 		}
 
-		public virtual int DownloaderSessionPathnameGet(int nUniqueId, char[] szBuffer, ref int iReallyWriteableLen)
+		public virtual int DownloaderSessionPathnameGet(int nUniqueId, char[] szBuffer, ref int nBufferLength)
 		{
-			return DJ.DownloaderSessionPathnameGet(nUniqueId, szBuffer, ref iReallyWriteableLen);
+			return DJ.DownloaderSessionPathnameGet(nUniqueId, szBuffer, ref nBufferLength);
 		}
 
 		public virtual short DownloaderSessionStartToFile(int nValue1, string strValue1, string strValue2, string strValue3, int nValue2, string strValue4, bool bValue, ref int nValue3, ref short nValue4)
@@ -1246,14 +1246,14 @@ namespace JalteBex
 			return DJ.GetCdCoverPictureURLDotNet(nCdDriveIndex, nCoverSize, szBuffer, nBufferLength);
 		}
 
-		public virtual uint GetCdDriveDescDotNet(short nDriveIndex, char[] szBuffer, uint u)
+		public virtual uint GetCdDriveDescDotNet(short nDriveIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetCdDriveDescDotNet(nDriveIndex, szBuffer, u);
+			return DJ.GetCdDriveDescDotNet(nDriveIndex, szBuffer, nBufferLength);
 		}
 
-		public virtual uint GetCdDriveLetterDotNet(short nDriveIndex, char[] szBuffer, uint u)
+		public virtual uint GetCdDriveLetterDotNet(short nDriveIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetCdDriveLetterDotNet(nDriveIndex, szBuffer, u);
+			return DJ.GetCdDriveLetterDotNet(nDriveIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual short GetCdDrivesCount()
@@ -1261,9 +1261,9 @@ namespace JalteBex
 			return DJ.GetCdDrivesCount();
 		}
 
-		public virtual uint GetCdIdentificationDotNet(short nDriveIndex, short nIdentType, char[] szBuffer, uint u)
+		public virtual uint GetCdIdentificationDotNet(short nDriveIndex, short nIdentType, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetCdIdentificationDotNet(nDriveIndex, nIdentType, szBuffer, u);
+			return DJ.GetCdIdentificationDotNet(nDriveIndex, nIdentType, szBuffer, nBufferLength);
 		}
 
 		public virtual short GetCdNumTracks(short nDriveIndex)
@@ -1516,14 +1516,14 @@ namespace JalteBex
 			return DJ.GetFileNumericInfo(nPlayerIndex, pfiChannels);
 		}
 
-		public virtual short GetFileStringInfoDotNet(short nPlayerIndex, short pfiWavListInfo, char[] szBuffer, uint u)
+		public virtual short GetFileStringInfoDotNet(short nPlayerIndex, short nInfoField, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetFileStringInfoDotNet(nPlayerIndex, pfiWavListInfo, szBuffer, u);
+			return DJ.GetFileStringInfoDotNet(nPlayerIndex, nInfoField, szBuffer, nBufferLength);
 		}
 
-		public virtual int GetFileTagField(short nPlayerIndex, short nField, char[] szBuffer, uint u)
+		public virtual int GetFileTagField(short nPlayerIndex, short nField, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetFileTagField(nPlayerIndex, nField, szBuffer, u);
+			return DJ.GetFileTagField(nPlayerIndex, nField, szBuffer, nBufferLength);
 		}
 
 		public virtual short GetFileType(short nPlayerIndex)
@@ -1601,9 +1601,9 @@ namespace JalteBex
 			return DJ.GetLoadedSoundFileDotNet(nPlayerIndex, szBuffer, nBufferLength);
 		}
 
-		public virtual uint GetMixerDescDotNet(short nMixerIndex, char[] szBuffer, uint u)
+		public virtual uint GetMixerDescDotNet(short nMixerIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetMixerDescDotNet(nMixerIndex, szBuffer, u);
+			return DJ.GetMixerDescDotNet(nMixerIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual short GetMixerMute(short nIndex, int nValue)
@@ -1636,9 +1636,9 @@ namespace JalteBex
 			return DJ.GetMp3Tag2Size(nPlayerIndex);
 		}
 
-		public virtual uint GetOutputDescDotNet(short nOutputIndex, char[] szBuffer, uint u)
+		public virtual uint GetOutputDescDotNet(short nOutputIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetOutputDescDotNet(nOutputIndex, szBuffer, u);
+			return DJ.GetOutputDescDotNet(nOutputIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual short GetOutputDevice(short nPlayerIndex)
@@ -1676,9 +1676,9 @@ namespace JalteBex
 			return DJ.GetOutputSpeakersCount(nOutputIndex);
 		}
 
-		public virtual uint GetOutputUniqueIDDotNet(short nOutputIndex, char[] szBuffer, uint u)
+		public virtual uint GetOutputUniqueIDDotNet(short nOutputIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetOutputUniqueIDDotNet(nOutputIndex, szBuffer, u);
+			return DJ.GetOutputUniqueIDDotNet(nOutputIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual int GetOutputsCount()
@@ -1761,9 +1761,9 @@ namespace JalteBex
 			return DJ.GetSoundFileDuration(strPathname);
 		}
 
-		public virtual int GetSoundLyrics(short nPlayerIndex, char[] szLyrics, uint u)
+		public virtual int GetSoundLyrics(short nPlayerIndex, char[] szLyrics, uint nBufferLength)
 		{
-			return DJ.GetSoundLyrics(nPlayerIndex, szLyrics, u);
+			return DJ.GetSoundLyrics(nPlayerIndex, szLyrics, nBufferLength);
 		}
 
 		public virtual int GetSoundOriginalDuration(short nPlayer)
@@ -1816,9 +1816,9 @@ namespace JalteBex
 			return DJ.GetStatus(nPlayerIndex);
 		}
 
-		public virtual uint GetTagStringDotNet(short nPlayerIndex, short nTagType, short nStringIndex, char[] szBuffer, uint u)
+		public virtual uint GetTagStringDotNet(short nPlayerIndex, short nTagType, short nStringIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetTagStringDotNet(nPlayerIndex, nTagType, nStringIndex, szBuffer, u);
+			return DJ.GetTagStringDotNet(nPlayerIndex, nTagType, nStringIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual float GetTempoPerc(short nPlayerIndex)
@@ -1846,9 +1846,9 @@ namespace JalteBex
 			return DJ.GetWavChunkNumericInfo(nPlayerIndex, nInfoField);
 		}
 
-		public virtual int GetWavChunkStringInfoDotNet(short nPlayerIndex, short nInfoField, char[] szBuffer, uint u)
+		public virtual int GetWavChunkStringInfoDotNet(short nPlayerIndex, short nInfoField, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.GetWavChunkStringInfoDotNet(nPlayerIndex, nInfoField, szBuffer, u);
+			return DJ.GetWavChunkStringInfoDotNet(nPlayerIndex, nInfoField, szBuffer, nBufferLength);
 		}
 
 		public virtual int GraphicBarCreateDotNet(int hWndParent, int hWnd, int nLeft, int nTop, int nWidth, int nHeight, int nColorTransparent)
@@ -1966,9 +1966,9 @@ namespace JalteBex
 			return DJ.ID3V2CommercialFrameReceivedAsGet(nIndex, ref nValue);
 		}
 
-		public virtual short ID3V2EventTimingsFrameEventCountGet(ref short nValue, ref int num2)
+		public virtual short ID3V2EventTimingsFrameEventCountGet(ref short nCount, ref int nTimeStampFormat)
 		{
-			return DJ.ID3V2EventTimingsFrameEventCountGet(ref nValue, ref num2);
+			return DJ.ID3V2EventTimingsFrameEventCountGet(ref nCount, ref nTimeStampFormat);
 		}
 
 		public virtual short ID3V2EventTimingsFrameEventInfoGet(short nIndex, ref int nValue, ref int nPositionInMs)
@@ -2116,9 +2116,9 @@ namespace JalteBex
 			return DJ.ID3V2SynchLyricsFrameInfoGet(nIndex, nInfo, pBuffer, ref nBufferLength);
 		}
 
-		public virtual short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nValue, ref int num2)
+		public virtual short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nLyricsType, ref int nTimeStampFormat)
 		{
-			return DJ.ID3V2SynchLyricsFrameInfoNumGet(nIndex, ref nValue, ref num2);
+			return DJ.ID3V2SynchLyricsFrameInfoNumGet(nIndex, ref nLyricsType, ref nTimeStampFormat);
 		}
 
 		public virtual int ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int nBufferLength)
@@ -4176,9 +4176,9 @@ namespace JalteBex
 			return DJ.SetPlayerPreAmplifierValue(nPlayerIndex, fValue, nScaleType);
 		}
 
-		public virtual int SetPlayerVolume(short nPlayerIndex, float nValue, short nScaleType)
+		public virtual int SetPlayerVolume(short nPlayerIndex, float fValue, short nScaleType)
 		{
-			return DJ.SetPlayerVolume(nPlayerIndex, nValue, nScaleType);
+			return DJ.SetPlayerVolume(nPlayerIndex, fValue, nScaleType);
 		}
 
 		public virtual int SetPlayerVolumeDS(short nPlayerIndex, float fValue, short nScaleType)
@@ -5981,9 +5981,9 @@ namespace JalteBex
 			return DJ.VolumePointsGetNameByPos(nPlayer, nValue, szBuffer, nBufferLength);
 		}
 
-		public virtual short VolumePointsGetNameByPosNoSubPoints(short nPlayerIndex, int nIndex, char[] szBuffer, uint u)
+		public virtual short VolumePointsGetNameByPosNoSubPoints(short nPlayerIndex, int nIndex, char[] szBuffer, uint nBufferLength)
 		{
-			return DJ.VolumePointsGetNameByPosNoSubPoints(nPlayerIndex, nIndex, szBuffer, u);
+			return DJ.VolumePointsGetNameByPosNoSubPoints(nPlayerIndex, nIndex, szBuffer, nBufferLength);
 		}
 
 		public virtual int VstIdGetAt(short nVstItem)
