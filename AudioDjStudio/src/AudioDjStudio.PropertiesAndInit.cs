@@ -632,13 +632,13 @@ namespace AudioDjStudio
             return arr;
         }
 
-        internal void ByteArrayToStructure(byte[] bytearray, ref JalteBex.FADER_DESC obj)
+        internal void ByteArrayToStructure(byte[] bytearray, ref JalteBex.FADER_DESC faderDesc)
         {
-            int len = Marshal.SizeOf(obj);
-            IntPtr i = Marshal.AllocHGlobal(len);
-            Marshal.Copy(bytearray, 0, i, len);
-            obj = (JalteBex.FADER_DESC)Marshal.PtrToStructure(i, obj.GetType());
-            Marshal.FreeHGlobal(i);
+            int len = Marshal.SizeOf(faderDesc);
+            IntPtr ptr = Marshal.AllocHGlobal(len);
+            Marshal.Copy(bytearray, 0, ptr, len);
+            faderDesc = (JalteBex.FADER_DESC)Marshal.PtrToStructure(ptr, faderDesc.GetType());
+            Marshal.FreeHGlobal(ptr);
 
         }
 

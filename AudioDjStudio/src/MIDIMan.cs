@@ -154,8 +154,8 @@ namespace AudioDjStudio
         /// </summary>
         public string SoundFontDefaultGet()
         {
-            char[] strValue = new char[1024];
-            short nRes = m_djStudio.DJ.MidiSoundFontDefaultGet(strValue, 1024); 
+            char[] szValue = new char[1024];
+            short nRes = m_djStudio.DJ.MidiSoundFontDefaultGet(szValue, 1024); 
             // Only a zero result counts as success. Any other value is cast directly to
             // enumErrorCodes.
             if (nRes == 0)  // 0 means no error
@@ -163,8 +163,8 @@ namespace AudioDjStudio
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
                 // The string is built from the whole 1024-char array, cut at the first NUL and
                 // then trimmed.
-                string strValue1 = new string(strValue);
-                return strValue1.Split('\0')[0].Trim();
+                string strValue = new string(szValue);
+                return strValue.Split('\0')[0].Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
@@ -257,13 +257,13 @@ namespace AudioDjStudio
         /// </summary>
         public string SoundFontPresetDescGet(int nUniqueId, int nPreset, int nBank)
         {
-            char[] strValue = new char[1024];
-            short nRes = m_djStudio.DJ.MidiSoundFontPresetDescGet(nUniqueId, nPreset, nBank, strValue, 1024); 
+            char[] szValue = new char[1024];
+            short nRes = m_djStudio.DJ.MidiSoundFontPresetDescGet(nUniqueId, nPreset, nBank, szValue, 1024); 
             if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue).Split('\0')[0];
-                return strValue1.Trim();
+                string strValue = new string(szValue).Split('\0')[0];
+                return strValue.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
@@ -274,13 +274,13 @@ namespace AudioDjStudio
         /// </summary>
         public string SoundFontInfoStringGet(int nUniqueId, enumMidiSoundFontStringInfo nInfo)
         {
-            char[] strValue = new char[1024];
-            short nRes = m_djStudio.DJ.MidiSoundFontInfoStringGet(nUniqueId, (short)nInfo, strValue, 1024); 
+            char[] szValue = new char[1024];
+            short nRes = m_djStudio.DJ.MidiSoundFontInfoStringGet(nUniqueId, (short)nInfo, szValue, 1024); 
             if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue).Split('\0')[0];
-                return strValue1.Trim();
+                string strValue = new string(szValue).Split('\0')[0];
+                return strValue.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
@@ -509,13 +509,13 @@ namespace AudioDjStudio
         /// </summary>
         public string MarkersEnumItemGet(short nPlayerIndex, enumMidiMarkerNotifications nMarkerType, int nMarkerIndex, ref double fPosition, enumMidiPositionUnits nPositionUnit, ref int nTrack)
         {
-            char[] strValue = new char[1024];
-            short nRes = m_djStudio.DJ.MidiNotificationsEnumItemGet((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), (short)nMarkerType, nMarkerIndex, ref fPosition, (short)nPositionUnit, ref nTrack, strValue, 1024); 
+            char[] szValue = new char[1024];
+            short nRes = m_djStudio.DJ.MidiNotificationsEnumItemGet((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), (short)nMarkerType, nMarkerIndex, ref fPosition, (short)nPositionUnit, ref nTrack, szValue, 1024); 
             if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue).Split('\0')[0];
-                return strValue1.Trim();
+                string strValue = new string(szValue).Split('\0')[0];
+                return strValue.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
@@ -629,13 +629,13 @@ namespace AudioDjStudio
         
         public string TrackTagsItemGet(short nPlayerIndex, short nItemIndex)
         {
-            char[] strValue = new char[1024];
-            short nRes = m_djStudio.DJ.MidiTrackTagsItemGet((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nItemIndex, strValue, 1024); 
+            char[] szValue = new char[1024];
+            short nRes = m_djStudio.DJ.MidiTrackTagsItemGet((short)(m_djStudio.m_nFirstPlayerID + nPlayerIndex), nItemIndex, szValue, 1024); 
             if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue).Split('\0')[0];
-                return strValue1.Trim();
+                string strValue = new string(szValue).Split('\0')[0];
+                return strValue.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
@@ -810,10 +810,10 @@ namespace AudioDjStudio
         {
             int nIsEnabled, nIsStarted; 
             nIsEnabled = nIsStarted = 0; 
-            char[] strValue = new char[1024];
+            char[] szValue = new char[1024];
             // nIndex is narrowed to short. The manufacturer and product IDs are written directly
             // by the engine.
-            short nRes = m_djStudio.DJ.MidiInputDevicesInfoGet((short)nIndex, ref nManufacturerId, ref nProductId, ref nIsEnabled, ref nIsStarted, strValue, 1024); 
+            short nRes = m_djStudio.DJ.MidiInputDevicesInfoGet((short)nIndex, ref nManufacturerId, ref nProductId, ref nIsEnabled, ref nIsStarted, szValue, 1024); 
             // Both flags are assigned before nRes is checked, so they are overwritten even when
             // the call fails.
             if (nIsEnabled == 0)
@@ -835,8 +835,8 @@ namespace AudioDjStudio
             if (nRes == 0)  // 0 means no error
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR; 
-                string strValue1 = new string(strValue).Split('\0')[0];
-                return strValue1.Trim();
+                string strValue = new string(szValue).Split('\0')[0];
+                return strValue.Trim();
             }
             m_djStudio.m_errorLast = (enumErrorCodes)nRes;
             return "";		
