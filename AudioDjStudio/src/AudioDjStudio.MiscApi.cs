@@ -28,7 +28,7 @@ namespace AudioDjStudio
         public short IsWavChunkAvailable(short nPlayerIndex, string strChunkId)
         {
             // Check test result
-            short nRet = (short)DJ.IsWavChunkAvailable((short)(m_nFirstPlayerID + (int)nPlayerIndex), strChunkId);
+            short nRet = (short)DJ.IsWavChunkAvailable((short)(m_nFirstPlayerID + nPlayerIndex), strChunkId);
             if (nRet >= 0)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -45,7 +45,7 @@ namespace AudioDjStudio
         public string GetWavChunkStringInfo(short nPlayerIndex, enumWavChunkStringInfo nInfoField)
         {
             // Check if returned information is valid
-            int nRet = DJ.GetWavChunkStringInfoDotNet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nInfoField, szBuffer, 20480u);
+            int nRet = DJ.GetWavChunkStringInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nInfoField, szBuffer, 20480u);
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -63,7 +63,7 @@ namespace AudioDjStudio
         public int GetWavChunkNumericInfo(short nPlayerIndex, enumWavChunkNumericInfo nInfoField)
         {
             // Check if returned information is valid
-            int nRet = DJ.GetWavChunkNumericInfo((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nInfoField);
+            int nRet = DJ.GetWavChunkNumericInfo((short)(m_nFirstPlayerID + nPlayerIndex), (short)nInfoField);
             if (nRet >= 0)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -80,7 +80,7 @@ namespace AudioDjStudio
         public enumErrorCodes GetWavChunkBinaryInfo(short nPlayerIndex, enumWavChunkBinaryInfo nInfoField, byte[] pBuffer, uint nBufferLength)
         {
             // Check if returned information is valid
-            int nRet = DJ.GetWavChunkBinaryInfoDotNet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nInfoField, pBuffer, nBufferLength);
+            int nRet = DJ.GetWavChunkBinaryInfoDotNet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nInfoField, pBuffer, nBufferLength);
 
             m_errorLast = (enumErrorCodes)nRet;
             return m_errorLast;
@@ -89,7 +89,7 @@ namespace AudioDjStudio
         // Retrieve Tag field from file currently loaded in player
         public string GetFileTagField(short nPlayerIndex, enumTagFields nField)
         {
-            int nRet = DJ.GetFileTagField((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nField, szBuffer, 20480u);
+            int nRet = DJ.GetFileTagField((short)(m_nFirstPlayerID + nPlayerIndex), (short)nField, szBuffer, 20480u);
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -115,7 +115,7 @@ namespace AudioDjStudio
         // the result will have to be retrieved with SoundLyricsGet function
         public enumErrorCodes SoundLyricsRequest(short nPlayerIndex, string strArtist, string strTitle)
         {
-            m_errorLast = (enumErrorCodes)DJ.RequestSoundLyrics((short)(m_nFirstPlayerID + (int)nPlayerIndex), strArtist, strTitle);
+            m_errorLast = (enumErrorCodes)DJ.RequestSoundLyrics((short)(m_nFirstPlayerID + nPlayerIndex), strArtist, strTitle);
             return m_errorLast;
         } // End of SoundLyricsRequest
 
@@ -149,7 +149,7 @@ namespace AudioDjStudio
             char[] szLyrics = new char[20000];
 
             // Get sound lyrics now
-            int nRet = DJ.GetSoundLyrics((short)(m_nFirstPlayerID + (int)nPlayerIndex), szLyrics, 20000u);
+            int nRet = DJ.GetSoundLyrics((short)(m_nFirstPlayerID + nPlayerIndex), szLyrics, 20000u);
             if (nRet == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -173,7 +173,7 @@ namespace AudioDjStudio
         // Set load stream queue in player (byte array version)
         public enumErrorCodes StreamQueuePushData(short nPlayerIndex, byte[] pBuffer, int nBufferLength)
         {
-            m_errorLast = (enumErrorCodes)DJ.StreamQueuePushData((short)(m_nFirstPlayerID + (int)nPlayerIndex), pBuffer, nBufferLength);
+            m_errorLast = (enumErrorCodes)DJ.StreamQueuePushData((short)(m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength);
             return m_errorLast;
         } // End of StreamQueuePushData (byte array version)
 
@@ -184,7 +184,7 @@ namespace AudioDjStudio
             byte[] pBuffer = ms.GetBuffer();
             int nBufferLength = (int)ms.Length;
 
-            m_errorLast = (enumErrorCodes)DJ.StreamQueuePushData((short)(m_nFirstPlayerID + (int)nPlayerIndex), pBuffer, nBufferLength);
+            m_errorLast = (enumErrorCodes)DJ.StreamQueuePushData((short)(m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength);
             return m_errorLast;
         } // End of StreamQueuePushData (memory stream version)
 
@@ -195,7 +195,7 @@ namespace AudioDjStudio
             byte[] pBuffer = ms.GetBuffer();
             int nBufferLength = (int)ms.Length;
 
-            m_errorLast = (enumErrorCodes)DJ.StreamQueuePushData((short)(m_nFirstPlayerID + (int)nPlayerIndex), pBuffer, nBufferLength);
+            m_errorLast = (enumErrorCodes)DJ.StreamQueuePushData((short)(m_nFirstPlayerID + nPlayerIndex), pBuffer, nBufferLength);
             return m_errorLast;
         } // End of StreamQueuePushDataMs
 
@@ -208,7 +208,7 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes FilterApply(short nPlayerIndex, enumFilterNames nFilterName, enumFilterTypes nFilterType, float fFrequency1, float fFrequency2, float fGain, float fTransitionTime)
         {
-            m_errorLast = (enumErrorCodes)DJ.FilterApply((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nFilterName, (short)nFilterType, fFrequency1, fFrequency2, fGain / 100, fTransitionTime);
+            m_errorLast = (enumErrorCodes)DJ.FilterApply((short)(m_nFirstPlayerID + nPlayerIndex), (short)nFilterName, (short)nFilterType, fFrequency1, fFrequency2, fGain / 100, fTransitionTime);
             return m_errorLast;
         } // End of FilterApply
 
@@ -216,7 +216,7 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes FilterReset(short nPlayerIndex)
         {
-            m_errorLast = (enumErrorCodes)DJ.FilterReset((short)(m_nFirstPlayerID + (int)nPlayerIndex));
+            m_errorLast = (enumErrorCodes)DJ.FilterReset((short)(m_nFirstPlayerID + nPlayerIndex));
             return m_errorLast;
         } // End of FilterReset
 
@@ -266,7 +266,7 @@ namespace AudioDjStudio
         public int CastingWmaPubPointOpenForPlayer(short nPlayerIndex, string strUrlPublishingPoint, string strUsername, string strPassword, int nBitrate)
         {
             // Open casting port for requested output
-            int nRet = DJ.CastingWmaPubOpenForPlayer((short)(m_nFirstPlayerID + (int)nPlayerIndex), strUrlPublishingPoint, strUsername, strPassword, nBitrate);
+            int nRet = DJ.CastingWmaPubOpenForPlayer((short)(m_nFirstPlayerID + nPlayerIndex), strUrlPublishingPoint, strUsername, strPassword, nBitrate);
             if (nRet == 0)
                 m_errorLast = (enumErrorCodes)DJ.GetLastError();
             return nRet;
@@ -286,7 +286,7 @@ namespace AudioDjStudio
         public int CastingWmaNetworkOpenForPlayer(short nPlayerIndex, string strOutputPort, int nMaxClients, int nBitrate)
         {
             // Open casting port for requested output
-            int nRet = DJ.CastingWmaNetOpenForPlayer((short)(m_nFirstPlayerID + (int)nPlayerIndex), strOutputPort, nMaxClients, nBitrate);
+            int nRet = DJ.CastingWmaNetOpenForPlayer((short)(m_nFirstPlayerID + nPlayerIndex), strOutputPort, nMaxClients, nBitrate);
             if (nRet == 0)
                 m_errorLast = (enumErrorCodes)DJ.GetLastError();
             return nRet;
@@ -350,7 +350,7 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes NormalizationEnable(short nPlayerIndex, bool bEnable, float fTargetLevelPerc, float fBelowLevelPerc, float fAboveLevelPerc)
         {
-            m_errorLast = (enumErrorCodes)DJ.EnableNormalizationOnPlayer((short)(m_nFirstPlayerID + (int)nPlayerIndex), bEnable, fTargetLevelPerc, fBelowLevelPerc, fAboveLevelPerc);
+            m_errorLast = (enumErrorCodes)DJ.EnableNormalizationOnPlayer((short)(m_nFirstPlayerID + nPlayerIndex), bEnable, fTargetLevelPerc, fBelowLevelPerc, fAboveLevelPerc);
             return m_errorLast;
         }
 
@@ -369,13 +369,13 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes SetSlideVolumeTimeOnSeekOps(short nPlayerIndex, int nSlideTime)
         {
-            m_errorLast = (enumErrorCodes)DJ.SetSlideVolumeTimeOnSeekOps((short)(m_nFirstPlayerID + (int)nPlayerIndex), nSlideTime);
+            m_errorLast = (enumErrorCodes)DJ.SetSlideVolumeTimeOnSeekOps((short)(m_nFirstPlayerID + nPlayerIndex), nSlideTime);
             return m_errorLast;
         }
 
         public enumErrorCodes SetSmoothingTimeOnSeekOps(short nPlayerIndex, int nSmoothTime)
         {
-            m_errorLast = (enumErrorCodes)DJ.SetSlideVolumeTimeOnSeekOps((short)(m_nFirstPlayerID + (int)nPlayerIndex), nSmoothTime);
+            m_errorLast = (enumErrorCodes)DJ.SetSlideVolumeTimeOnSeekOps((short)(m_nFirstPlayerID + nPlayerIndex), nSmoothTime);
             return m_errorLast;
         }
 
@@ -410,7 +410,7 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes DcOffsetRemovalEnable(short nPlayerIndex, bool bEnable)
         {
-            m_errorLast = (enumErrorCodes)DJ.EnableDcOffsetRemovalOnPlayer((short)(m_nFirstPlayerID + (int)nPlayerIndex), bEnable);
+            m_errorLast = (enumErrorCodes)DJ.EnableDcOffsetRemovalOnPlayer((short)(m_nFirstPlayerID + nPlayerIndex), bEnable);
             return m_errorLast;
         }
 
@@ -439,27 +439,27 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes FilterVocalRemoverApply(short nPlayerIndex, int nVoiceAttenuation, int nSoundGain, int nCutoffFrequency)
         {
-            m_errorLast = (enumErrorCodes)DJ.FilterVocalRemoverApply((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nVoiceAttenuation, (short)nSoundGain, nCutoffFrequency);
+            m_errorLast = (enumErrorCodes)DJ.FilterVocalRemoverApply((short)(m_nFirstPlayerID + nPlayerIndex), (short)nVoiceAttenuation, (short)nSoundGain, nCutoffFrequency);
             return m_errorLast;
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes FilterVocalRemoverReset(short nPlayerIndex)
         {
-            m_errorLast = (enumErrorCodes)DJ.FilterVocalRemoverReset((short)(m_nFirstPlayerID + (int)nPlayerIndex));
+            m_errorLast = (enumErrorCodes)DJ.FilterVocalRemoverReset((short)(m_nFirstPlayerID + nPlayerIndex));
             return m_errorLast;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes AmazonStoreCdInfoCreate(short nPlayerIndex, string strAmazonDeveloperCode)
         {
-            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdInfoCreate((short)(m_nFirstPlayerID + (int)nPlayerIndex), strAmazonDeveloperCode);
+            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdInfoCreate((short)(m_nFirstPlayerID + nPlayerIndex), strAmazonDeveloperCode);
             return m_errorLast;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string AmazonStoreCdInfoGet(short nPlayerIndex, enumAmazonStoreInfo nInfo)
         {
-            short nRet = DJ.AmazonStoreCdInfoGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nInfo, szBuffer, 20480);
+            short nRet = DJ.AmazonStoreCdInfoGet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nInfo, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -476,7 +476,7 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string AmazonStoreCdTrackTitleGet(short nPlayerIndex, int nTrackIndex)
         {
-            short nRet = DJ.AmazonStoreCdTrackTitleGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nTrackIndex, szBuffer, 20480);
+            short nRet = DJ.AmazonStoreCdTrackTitleGet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nTrackIndex, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -492,7 +492,7 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string AmazonStoreCdCoverPictureFileGet(short nPlayerIndex, enumCdCoverSizes nCoverSize)
         {
-            short nRet = DJ.AmazonStoreCdCoverGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nCoverSize, szBuffer, 20480);
+            short nRet = DJ.AmazonStoreCdCoverGet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nCoverSize, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -509,17 +509,17 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes AmazonStoreCdNavigateToUrl(short nPlayerIndex)
         {
-            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdNavigateToUrl((short)(m_nFirstPlayerID + (int)nPlayerIndex));
+            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdNavigateToUrl((short)(m_nFirstPlayerID + nPlayerIndex));
             return m_errorLast;
         }
         public enumErrorCodes CdInfoCreate(short nPlayerIndex, string strReserved)
         {
-            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdInfoCreate((short)(m_nFirstPlayerID + (int)nPlayerIndex), strReserved);
+            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdInfoCreate((short)(m_nFirstPlayerID + nPlayerIndex), strReserved);
             return m_errorLast;
         }
         public string CdInfoGet(short nPlayerIndex, enumCdInfo nInfo)
         {
-            short nRet = DJ.AmazonStoreCdInfoGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nInfo, szBuffer, 20480);
+            short nRet = DJ.AmazonStoreCdInfoGet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nInfo, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -535,7 +535,7 @@ namespace AudioDjStudio
 
         public string CdTrackTitleGet(short nPlayerIndex, int nTrackIndex)
         {
-            short nRet = DJ.AmazonStoreCdTrackTitleGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nTrackIndex, szBuffer, 20480);
+            short nRet = DJ.AmazonStoreCdTrackTitleGet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nTrackIndex, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -550,7 +550,7 @@ namespace AudioDjStudio
         }
         public string CdCoverPictureFileGet(short nPlayerIndex, enumCdCoverSizes nCoverSize)
         {
-            short nRet = DJ.AmazonStoreCdCoverGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nCoverSize, szBuffer, 20480);
+            short nRet = DJ.AmazonStoreCdCoverGet((short)(m_nFirstPlayerID + nPlayerIndex), (short)nCoverSize, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -566,7 +566,7 @@ namespace AudioDjStudio
 
         public enumErrorCodes CdNavigateToUrl(short nPlayerIndex)
         {
-            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdNavigateToUrl((short)(m_nFirstPlayerID + (int)nPlayerIndex));
+            m_errorLast = (enumErrorCodes)DJ.AmazonStoreCdNavigateToUrl((short)(m_nFirstPlayerID + nPlayerIndex));
             return m_errorLast;
         }
         public enumErrorCodes VideoFiltersBlacklistItemAdd(string strCLSID)
@@ -588,24 +588,24 @@ namespace AudioDjStudio
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes PlaybackRateRatioGet(short nPlayerIndex, ref float fRatio)
         {
-            m_errorLast = (enumErrorCodes)DJ.PlaybackRateRatioGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), ref fRatio);
+            m_errorLast = (enumErrorCodes)DJ.PlaybackRateRatioGet((short)(m_nFirstPlayerID + nPlayerIndex), ref fRatio);
             return m_errorLast;
         }
 
         public enumErrorCodes SoundPositionGet(short nPlayerIndex, ref double fPosition, bool bKeepCountOfRateChange)
         {
-            m_errorLast = (enumErrorCodes)DJ.SoundPositionGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), ref fPosition, bKeepCountOfRateChange);
+            m_errorLast = (enumErrorCodes)DJ.SoundPositionGet((short)(m_nFirstPlayerID + nPlayerIndex), ref fPosition, bKeepCountOfRateChange);
             return m_errorLast;
         }
 
         public enumErrorCodes SoundDurationGet(short nPlayerIndex, ref double fDuration, bool bKeepCountOfRateChange)
         {
-            m_errorLast = (enumErrorCodes)DJ.SoundDurationGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), ref fDuration, bKeepCountOfRateChange);
+            m_errorLast = (enumErrorCodes)DJ.SoundDurationGet((short)(m_nFirstPlayerID + nPlayerIndex), ref fDuration, bKeepCountOfRateChange);
             return m_errorLast;
         }
         public string SoundPositionStringGet(short nPlayerIndex, bool bShowHour, bool bShowMs, string strHourSeparator, string strMsSeparator, int nNumberOfMsDigits, bool bKeepCountOfRateChange)
         {
-            short nRet = DJ.SoundPositionStringGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), bShowHour, bShowMs, strHourSeparator, strMsSeparator, (short)nNumberOfMsDigits, bKeepCountOfRateChange, szBuffer, 20480);
+            short nRet = DJ.SoundPositionStringGet((short)(m_nFirstPlayerID + nPlayerIndex), bShowHour, bShowMs, strHourSeparator, strMsSeparator, (short)nNumberOfMsDigits, bKeepCountOfRateChange, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -620,7 +620,7 @@ namespace AudioDjStudio
         }
         public string SoundDurationStringGet(short nPlayerIndex, bool bShowHour, bool bShowMs, string strHourSeparator, string strMsSeparator, int nNumberOfMsDigits, bool bKeepCountOfRateChange)
         {
-            short nRet = DJ.SoundDurationStringGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), bShowHour, bShowMs, strHourSeparator, strMsSeparator, (short)nNumberOfMsDigits, bKeepCountOfRateChange, szBuffer, 20480);
+            short nRet = DJ.SoundDurationStringGet((short)(m_nFirstPlayerID + nPlayerIndex), bShowHour, bShowMs, strHourSeparator, strMsSeparator, (short)nNumberOfMsDigits, bKeepCountOfRateChange, szBuffer, 20480);
             if (nRet == (short)enumErrorCodes.ERR_NOERROR)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -635,18 +635,18 @@ namespace AudioDjStudio
         }
         public enumErrorCodes StreamVolumeSlide(short nPlayerIndex, int nSlideDuration, float fVolumeTarget, enumVolumeScales nScaleType, enumVolumeCurves nCurveType, int nDesignerUniqueId)
         {
-            m_errorLast = (enumErrorCodes)DJ.SlidePlayerVolumeDes((short)(m_nFirstPlayerID + (int)nPlayerIndex), nSlideDuration, fVolumeTarget, (short)nScaleType, (short)nCurveType, (int)nDesignerUniqueId);
+            m_errorLast = (enumErrorCodes)DJ.SlidePlayerVolumeDes((short)(m_nFirstPlayerID + nPlayerIndex), nSlideDuration, fVolumeTarget, (short)nScaleType, (short)nCurveType, nDesignerUniqueId);
             return m_errorLast;
         }
         public enumErrorCodes StreamVolumeSlideEx(short nPlayerIndex, int nSlideDuration, float fVolumeTarget, enumVolumeScales nScaleType, enumVolumeCurves nCurveType, int nLeftX, int nLeftY, int nRightX, int nRightY)
         {
-            m_errorLast = (enumErrorCodes)DJ.SlidePlayerVolume((short)(m_nFirstPlayerID + (int)nPlayerIndex), nSlideDuration, fVolumeTarget, (short)nScaleType, (short)nCurveType, (short)nLeftX, (short)nLeftY, (short)nRightX, (short)nRightY);
+            m_errorLast = (enumErrorCodes)DJ.SlidePlayerVolume((short)(m_nFirstPlayerID + nPlayerIndex), nSlideDuration, fVolumeTarget, (short)nScaleType, (short)nCurveType, (short)nLeftX, (short)nLeftY, (short)nRightX, (short)nRightY);
             return m_errorLast;
         }
 
         public bool StreamVolumeIsSliding(short nPlayerIndex)
         {
-            short nRet = DJ.PlayerVolumeIsSliding((short)(m_nFirstPlayerID + (int)nPlayerIndex));
+            short nRet = DJ.PlayerVolumeIsSliding((short)(m_nFirstPlayerID + nPlayerIndex));
             if (nRet >= 0)
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -665,7 +665,7 @@ namespace AudioDjStudio
             if (bFadeIn == true)
                 nFadeOut = 0;
 
-            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurveDes((short)(m_nFirstPlayerID + (int)nPlayerIndex), nFadeOut, nSlideDuration, (short)nCurveType, (int)nDesignerUniqueId);
+            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurveDes((short)(m_nFirstPlayerID + nPlayerIndex), nFadeOut, nSlideDuration, (short)nCurveType, nDesignerUniqueId);
             return m_errorLast;
         }
 
@@ -675,7 +675,7 @@ namespace AudioDjStudio
             if (bFadeIn == true)
                 nFadeOut = 0;
 
-            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurve((short)(m_nFirstPlayerID + (int)nPlayerIndex), nFadeOut, nSlideDuration, (short)nCurveType, (short)nLeftX, (short)nLeftY, (short)nRightX, (short)nRightY);
+            m_errorLast = (enumErrorCodes)DJ.SetSmoothingVolumeCurve((short)(m_nFirstPlayerID + nPlayerIndex), nFadeOut, nSlideDuration, (short)nCurveType, (short)nLeftX, (short)nLeftY, (short)nRightX, (short)nRightY);
             return m_errorLast;
         }
         public enumErrorCodes PlayListNextIndexGet(short nPlayerIndex, ref int nIndex)
@@ -684,7 +684,7 @@ namespace AudioDjStudio
             short nTemp = 0;
 
             // Ask info to player assistant
-            m_errorLast = (enumErrorCodes)DJ.PlayListGetNextIndex((short)(m_nFirstPlayerID + (int)nPlayerIndex), ref nTemp);
+            m_errorLast = (enumErrorCodes)DJ.PlayListGetNextIndex((short)(m_nFirstPlayerID + nPlayerIndex), ref nTemp);
             nIndex = nTemp;
 
             return m_errorLast;
@@ -692,7 +692,7 @@ namespace AudioDjStudio
 
         public enumErrorCodes PlayListNextIndexSet(short nPlayerIndex, int nIndex)
         {
-            m_errorLast = (enumErrorCodes)DJ.PlayListSetNextIndex((short)(m_nFirstPlayerID + (int)nPlayerIndex), (short)nIndex);
+            m_errorLast = (enumErrorCodes)DJ.PlayListSetNextIndex((short)(m_nFirstPlayerID + nPlayerIndex), (short)nIndex);
             return m_errorLast;
         }
 
@@ -702,14 +702,14 @@ namespace AudioDjStudio
             short nTemp = 0;
 
             // Ask info to player assistant
-            m_errorLast = (enumErrorCodes)DJ.PlayListCurrIndexGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), ref nTemp);
+            m_errorLast = (enumErrorCodes)DJ.PlayListCurrIndexGet((short)(m_nFirstPlayerID + nPlayerIndex), ref nTemp);
             nIndex = nTemp;
 
             return m_errorLast;
         }
         public enumErrorCodes PlayListExecOrderTableGet(short nPlayerIndex, short[] tableValues, int nTableLength)
         {
-            m_errorLast = (enumErrorCodes)DJ.PlayListExecOrderTableGet((short)(m_nFirstPlayerID + (int)nPlayerIndex), tableValues, (short)nTableLength);
+            m_errorLast = (enumErrorCodes)DJ.PlayListExecOrderTableGet((short)(m_nFirstPlayerID + nPlayerIndex), tableValues, (short)nTableLength);
             return m_errorLast;
         }
 
@@ -778,13 +778,13 @@ namespace AudioDjStudio
         }
         public enumErrorCodes BassStreamGet(short nPlayerIndex, ref int hStream)
         {
-            m_errorLast = (enumErrorCodes)DJ.GetBassStream((short)(m_nFirstPlayerID + (int)nPlayerIndex), ref hStream);
+            m_errorLast = (enumErrorCodes)DJ.GetBassStream((short)(m_nFirstPlayerID + nPlayerIndex), ref hStream);
             return m_errorLast;
         } // End of BassStreamGet
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes BassStreamAttachToPlayer(short nPlayerIndex, int hStream, string strPathname)
         {
-            m_errorLast = (enumErrorCodes)DJ.BassStreamAttachToPlayer((short)(m_nFirstPlayerID + (int)nPlayerIndex), hStream, strPathname);
+            m_errorLast = (enumErrorCodes)DJ.BassStreamAttachToPlayer((short)(m_nFirstPlayerID + nPlayerIndex), hStream, strPathname);
             return m_errorLast;
         } // End of BassStreamAttachToPlayer
         public enumErrorCodes BassPluginStreamCreateFunc(string strPluginPathname, string strFuncName, enumBassPluginStreamCreateFuncs nType)

@@ -281,7 +281,7 @@ namespace AudioDjStudio
 
 		public enumErrorCodes PlayListRemoveItem(short nPlayerIndex, short nIndex)
 		{
-			m_errorLast = (enumErrorCodes)DJ.PlayListRemoveItem((short)(m_nFirstPlayerID + nPlayerIndex), (short)nIndex);
+			m_errorLast = (enumErrorCodes)DJ.PlayListRemoveItem((short)(m_nFirstPlayerID + nPlayerIndex), nIndex);
 			return m_errorLast;
 		}
 
@@ -320,7 +320,7 @@ namespace AudioDjStudio
 			int nBufferCharCount = 20480;
 			// nBufferCharCount goes in as the buffer capacity, and whatever the engine writes back
 			// to it is not used.
-			short nError = DJ.PlayListItemVolAutomPointNameGet((short)(m_nFirstPlayerID + nPlayerIndex), nItemIndex, (short)nPointIndex, szBuffer, ref nBufferCharCount);
+			short nError = DJ.PlayListItemVolAutomPointNameGet((short)(m_nFirstPlayerID + nPlayerIndex), nItemIndex, nPointIndex, szBuffer, ref nBufferCharCount);
 			if (nError == 0) // no error
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -375,7 +375,7 @@ namespace AudioDjStudio
 			int nBufferCharCount = 20480;
 			// As with point names, the capacity goes in by ref and the value written back is
 			// ignored. fPosition is filled in the unit given by nPositionUnit.
-			short nError = DJ.PlayListItemCuePointGet((short)(m_nFirstPlayerID + nPlayerIndex), nItemIndex, (short)nCuePointIndex, szBuffer, ref nBufferCharCount, (short)(nPositionUnit), ref fPosition);
+			short nError = DJ.PlayListItemCuePointGet((short)(m_nFirstPlayerID + nPlayerIndex), nItemIndex, nCuePointIndex, szBuffer, ref nBufferCharCount, (short)(nPositionUnit), ref fPosition);
 			if (nError == 0) // no error
 			{
 				m_errorLast = enumErrorCodes.ERR_NOERROR;

@@ -244,9 +244,9 @@ namespace AudioDjStudio
             // The last argument is always 1 here, so callers cannot choose another value for it.
             short nIsSupported = (short)m_djStudio.DJ.WasapiDeviceIsFormatSupported((short)nDeviceIndex,
                                                                                (short)nDeviceType,
-                                                                               (int)nFrequency,
+                                                                               nFrequency,
                                                                                nChannels,
-                                                                               (short)1);
+                                                                               1);
             if (nIsSupported >= 0)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
