@@ -88,12 +88,12 @@ namespace AudioDjStudio {
             // with m_nFirstPlayerID 4, a wParam of 6 becomes index 2. Values of 1000 or more are
             // player-object IDs and pass through unchanged. A low word of 0x8000 or above reads as
             // negative, so it also takes the subtraction branch.
-            short nP1 = (short)nWParam;
+            short nEnginePlayer = (short)nWParam;
             // Player Object Support
-            if (nP1 < 1000) // standard and previous version
-                ed.nPlayerIndex = (short)(nP1 - m_nFirstPlayerID);
+            if (nEnginePlayer < 1000) // standard and previous version
+                ed.nPlayerIndex = (short)(nEnginePlayer - m_nFirstPlayerID);
             else // player object
-                ed.nPlayerIndex = nP1;
+                ed.nPlayerIndex = nEnginePlayer;
 
             // Any m.Msg that is not a DjMessages case listed here ends in the default branch.
             switch ((DjMessages)m.Msg)
@@ -286,9 +286,9 @@ namespace AudioDjStudio {
                     {
                         // The ID3v1 analysis is done before DownloadComplete is raised, so it has
                         // already run when handlers see the event.
-                        if (DJ.IsTagAvailable(nP1, (short)enumTagTypes.TAGTYPE_ID3V1) > 0U)
+                        if (DJ.IsTagAvailable(nEnginePlayer, (short)enumTagTypes.TAGTYPE_ID3V1) > 0U)
                         {
-                            DJ.AnalizeId3v1Tag(nP1);
+                            DJ.AnalizeId3v1Tag(nEnginePlayer);
                         }
 
                         if (DownloadComplete != null)                        
@@ -428,7 +428,7 @@ namespace AudioDjStudio {
                         if (nParam >= 20000)
                             nParam -= 20000;
                         else
-                            nParam = nP1;
+                            nParam = nEnginePlayer;
 
                         // The tag lookup uses that engine player number, not the control-relative
                         // index in the event.
