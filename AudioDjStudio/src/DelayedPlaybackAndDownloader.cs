@@ -721,10 +721,7 @@ namespace AudioDjStudio
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				// The shared buffer is turned into a string and cut at the first null character,
 				// and Trim only strips whitespace.
-				string tmp = new string( m_djStudio.szBuffer );
-				int nNullPos = tmp.IndexOf( '\0' );
-				if ( nNullPos >= 0 )
-					tmp = tmp.Substring( 0, nNullPos );
+				string tmp = new string( m_djStudio.szBuffer ).Split( '\0' )[0];
 				return tmp.Trim();
 			}
 			else

@@ -75,8 +75,7 @@ namespace AudioDjStudio
             if (nResult == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                int nLength = Array.IndexOf(strTemp, '\0');
-                string strFinalResult = nLength >= 0 ? new string(strTemp, 0, nLength) : new string(strTemp);
+                string strFinalResult = new string(strTemp).Split('\0')[0];
                 return strFinalResult.Trim();
             }
             // On failure the error is stored and an empty string is returned, so "" means the call

@@ -557,10 +557,7 @@ namespace AudioDjStudio
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The shared buffer is cut at the first terminator, so characters left from an
                 // earlier, longer result are not part of the returned text.
-                String strInfo = new String(m_djStudio.szBuffer);
-                int nTerminator = strInfo.IndexOf('\0');
-                if (nTerminator >= 0)
-                    strInfo = strInfo.Substring(0, nTerminator);
+                String strInfo = new String(m_djStudio.szBuffer).Split('\0')[0];
                 return strInfo.Trim();
             }
             m_djStudio.m_errorLast = rErrorCode;

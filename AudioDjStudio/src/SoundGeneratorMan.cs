@@ -364,10 +364,7 @@ namespace AudioDjStudio
                 m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The shared buffer is converted up to the first terminator, so padding and text
                 // left over from earlier, longer results are dropped. Trim removes only whitespace.
-                String strReturn = new string(m_djStudio.szBuffer);
-                int nTerminator = strReturn.IndexOf('\0');
-                if (nTerminator >= 0)
-                    strReturn = strReturn.Substring(0, nTerminator);
+                String strReturn = new string(m_djStudio.szBuffer).Split('\0')[0];
                 return strReturn.Trim();
             }
             else

@@ -286,9 +286,7 @@ namespace AudioDjStudio
 				m_djStudio.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				// Every character of the buffer is copied, then cut at the first null character,
 				// because Trim only removes whitespace and nulls are not whitespace.
-				string strPointName = new string(m_djStudio.szBuffer);
-				int nNullPos = strPointName.IndexOf('\0');
-				if (nNullPos >= 0) strPointName = strPointName.Substring(0, nNullPos);
+				string strPointName = new string(m_djStudio.szBuffer).Split('\0')[0];
 				return strPointName.Trim();
 			}
 
