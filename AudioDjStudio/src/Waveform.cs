@@ -142,14 +142,14 @@ namespace AudioDjStudio
         {
             JalteBex.WAVEFORM_DISPLAY_DESC desc = new JalteBex.WAVEFORM_DISPLAY_DESC();
             m_djStudio.GetConfigFeedback(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), ref desc);
-            return (enumWaveformUpdateRes)desc.nResolution;
+            return (enumWaveformUpdateRes)desc.nUpdateResolution;
         }
 
         public void set_UpdateResolution(short nPlayerIndex, enumWaveformUpdateRes nResolution)
         {
             JalteBex.WAVEFORM_DISPLAY_DESC desc = new JalteBex.WAVEFORM_DISPLAY_DESC();
             m_djStudio.GetConfigFeedback(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), ref desc);
-            desc.nResolution = (short)nResolution;
+            desc.nUpdateResolution = (short)nResolution;
             m_djStudio.SetConfigFeedback(m_djStudio.GetInternalPlayerIndex(nPlayerIndex), ref desc);
         }
 

@@ -151,6 +151,41 @@ namespace Tests
 		}
 
 		[Fact]
+		public void WaveformResolutionAndUpdateResolutionAreKeptApart()
+		{
+			m_dj.DJ = new WaveformConfigEngine();
+			m_dj.DisplayWaveform.set_Resolution(0, enumWaveformRes.WAVE_RES_HIGH);
+			m_dj.DisplayWaveform.set_UpdateResolution(0, enumWaveformUpdateRes.UPDATE_RES_MEDIUM);
+			Assert.Equal(enumWaveformRes.WAVE_RES_HIGH, m_dj.DisplayWaveform.get_Resolution(0));
+			Assert.Equal(enumWaveformUpdateRes.UPDATE_RES_MEDIUM, m_dj.DisplayWaveform.get_UpdateResolution(0));
+		}
+
+		/// <summary>
+		/// An engine that keeps the waveform settings it is given.
+		/// </summary>
+		private class WaveformConfigEngine : JalteBex.DJx64
+		{
+			private readonly JalteBex.WAVEFORM_DISPLAY_DESC m_config = new JalteBex.WAVEFORM_DISPLAY_DESC();
+
+			public override short GetConfigWaveform(short nPlayerIndex, JalteBex.WAVEFORM_DISPLAY_DESC config)
+			{
+				return Copy(m_config, config);
+			}
+
+			public override short SetConfigWaveform(short nPlayerIndex, JalteBex.WAVEFORM_DISPLAY_DESC config)
+			{
+				return Copy(config, m_config);
+			}
+
+			private static short Copy(JalteBex.WAVEFORM_DISPLAY_DESC from, JalteBex.WAVEFORM_DISPLAY_DESC to)
+			{
+				foreach (System.Reflection.FieldInfo field in typeof(JalteBex.WAVEFORM_DISPLAY_DESC).GetFields())
+					field.SetValue(to, field.GetValue(from));
+				return 0;
+			}
+		}
+
+		[Fact]
 		public void SoundInfoGetFillsTheStringsFromTheSharedBuffer()
 		{
 			SoundInfo2 info = new SoundInfo2();

@@ -51,8 +51,7 @@ namespace JalteBex
     }
 
     /// <summary>
-    /// Waveform settings of one player. nResolution carries both the resolution and the update
-    /// resolution; bUseHalfColor is 1 or 0.
+    /// Waveform settings of one player; bUseHalfColor is 1 or 0.
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
     internal class WAVEFORM_DISPLAY_DESC
@@ -60,6 +59,7 @@ namespace JalteBex
         public int colorBackground;
         public int colorLine;
         public short nResolution;
+        public short nUpdateResolution;
         public short nZoomPerc;
         public int bUseHalfColor;
     }
